@@ -51,11 +51,13 @@ namespace ElteMex
             f.Text = f.Text + "   v " + Application.ProductVersion.ToString();
             openFileDialog1.InitialDirectory = @"C:";
             openFileDialog2.InitialDirectory = @"C:";
+            LoadDefault();
             btnAdvanced.Select();
         }
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
+            SaveDefault();
         }
 
 
