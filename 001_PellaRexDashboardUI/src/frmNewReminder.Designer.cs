@@ -198,8 +198,8 @@ namespace PellaRex.Dashboard.UI
             this.cboAreaItemAcquisti,
             this.cboAreaItemMagazzino,
             this.cboAreaItemProduzione,
-            this.cboAreaItemFinanziaria,
             this.cboAreaItemAnalitica,
+            this.cboAreaItemFinanziaria,
             this.cboAreaItemCRM});
             this.cboArea.Location = new System.Drawing.Point(232, 59);
             this.cboArea.Name = "cboArea";

@@ -110,14 +110,14 @@ namespace PellaRex.Dashboard.UI
             mReminder.To = GetToUsers();
             if (ckbPosticipaA.Checked)
             {
-                mReminder.Posticipo.tipoPosticipo = TipoPosticipo.inData;
+                mReminder.Posticipo.tipoPosticipo = TipoPosticipo.Data;
                 // Postponement starts from today and counts only when the box is checked;
                 // otherwise the stored date is left as it was.
                 mReminder.Posticipo.data = dtePosticipa.Value;
             }
             else
             {
-                mReminder.Posticipo.tipoPosticipo = TipoPosticipo.nessuno;
+                mReminder.Posticipo.tipoPosticipo = TipoPosticipo.Immeditato;
             }
         }
 

@@ -50,7 +50,7 @@ namespace PellaRex.Dashboard.UI
                 // Tag holds the interval in seconds as a string, for example "300" for 5 minutes
                 // or "1209600" for two weeks, so Convert.ToInt32 yields the seconds directly.
                 mAlarm.SnoozeInterval = Convert.ToInt32((cboSnooze.SelectedItem as RadComboBoxItem).Tag);
-                Result = Utility.SnoozerDialogResult.Delay;
+                Result = Utility.SnoozerDialogResult.Posponi;
             }
             catch (System.Exception ex)
             {
@@ -75,7 +75,7 @@ namespace PellaRex.Dashboard.UI
         {
             try
             {
-                Result = Utility.SnoozerDialogResult.Delete;
+                Result = Utility.SnoozerDialogResult.Elimina;
             }
             catch (System.Exception ex)
             {
@@ -86,12 +86,12 @@ namespace PellaRex.Dashboard.UI
 
         private void cmdCancel_Click(object sender, EventArgs e)
         {
-            Result = Utility.SnoozerDialogResult.Close;
+            Result = Utility.SnoozerDialogResult.Annulla;
         }
 
         private void radTitleBar1_Close(object sender, System.EventArgs args)
         {
-            Result = Utility.SnoozerDialogResult.Close;
+            Result = Utility.SnoozerDialogResult.Annulla;
         }
 
     }
