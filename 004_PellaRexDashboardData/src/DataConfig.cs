@@ -296,10 +296,10 @@ namespace PellaRex.Dashboard.Data
 			DB.Open();
 
 			DataDBParameter [] paramArray=DB.CreateParameterArray(2);
-			paramArray[0].SetValues("@TableName",DBColumnType.String,tableName);
+			paramArray[0].SetValues("@TableName",DBColumnType.StringType,tableName);
 			// @RetValue is an output parameter; its initial 0 is only a placeholder for the
 			// procedure to overwrite.
-			paramArray[1].SetValues("@RetValue",DBColumnType.Integer,0 ,true);
+			paramArray[1].SetValues("@RetValue",DBColumnType.IntType,0 ,true);
 
 			DB.ExecuteStoredProc("SYSGetNextCounter",paramArray);
 

@@ -1037,7 +1037,7 @@ namespace PellaRex.Dashboard.Data
 
             DataTable dt = new DataTable();
             DataDBParameter[] tableParam = CreateParameterArray(1);
-            tableParam[0].SetValues("@TableName", DBColumnType.String, table);
+            tableParam[0].SetValues("@TableName", DBColumnType.StringType, table);
             // SELECT INTO copies no defaults, so they are read back from INFORMATION_SCHEMA,
             // matched on table name only.
             this.ExecuteDataTable(dt, "select COLUMN_NAME, COLUMN_DEFAULT, DATA_Type from INFORMATION_SCHEMA.COLUMNS where TABLE_NAME = @TableName and NOT COLUMN_DEFAULT IS NULL", tableParam);

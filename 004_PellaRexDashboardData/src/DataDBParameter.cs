@@ -32,29 +32,29 @@ namespace PellaRex.Dashboard.Data
 
 			switch (paramType)
 			{
-				case DBColumnType.String:
+				case DBColumnType.StringType:
 					mDbType = DbType.String;
 					// Size follows the value's length, e.g. "abc" gives 3; a null value leaves the
 					// previous size.
 					if (paramValue != null)
 						mSize = paramValue.ToString().Length;
 					break;
-                case DBColumnType.Date:
-					mDbType = DbType.Date;
+                case DBColumnType.DateType:
+					mDbType = DbType.DateTime;
 					break;
-				case DBColumnType.Boolean:
+				case DBColumnType.BooleanType:
 					mDbType = DbType.Boolean;
 					break;
-				case DBColumnType.Integer:
+				case DBColumnType.IntType:
 					mDbType = DbType.Int32;
 					break;
-				case DBColumnType.Currency:
+				case DBColumnType.CurrencyType:
 					mDbType = DbType.Currency;
 					break;
-				case DBColumnType.Dobule:
+				case DBColumnType.DoubleType:
 					mDbType = DbType.Double;
 					break;
-				case DBColumnType.Decimal:
+				case DBColumnType.DecimalType:
 					mDbType = DbType.Decimal;
 					break;
 
@@ -71,7 +71,7 @@ namespace PellaRex.Dashboard.Data
 			if (isOutParameter)
 			{
 				mDirection=ParameterDirection.Output;
-				if (paramType == DBColumnType.String){
+				if (paramType == DBColumnType.StringType){
 					// 1024 because the input value's length says nothing about the returned
 					// string.
 					mSize = 1024;

@@ -100,7 +100,7 @@ namespace PellaRex.Dashboard.Engine
         /// </summary>
         public bool EsecuzioneManuale
         {
-            get { return ((mTipoSched == TipoSchedulazione.NotScheduled) && (mPolling == 0)); }
+            get { return ((mTipoSched == TipoSchedulazione.Polling) && (mPolling == 0)); }
         }
 
         public DateTime DataApp
@@ -136,7 +136,7 @@ namespace PellaRex.Dashboard.Engine
             mCondizioneVerificata = false;
             mDataApp = new DateTime(1900, 1, 1);
 
-            DataDB lDB = DataDBFactory.DBCreate(DataDBType.SQLServer, StaticUtility.ConnectionString);
+            DataDB lDB = DataDBFactory.DBCreate(DataDBType.SqlServer, StaticUtility.ConnectionString);
 
             // The @Today slots are created here but left unbound until a query text is assigned.
             mDateAppParametersSintesi = lDB.CreateParameterArray(1);
@@ -165,7 +165,7 @@ namespace PellaRex.Dashboard.Engine
             mCondizioneVerificata = false;
             mDataApp = new DateTime(1900, 1, 1);
 
-            DataDB lDB = DataDBFactory.DBCreate(DataDBType.SQLServer, StaticUtility.ConnectionString);
+            DataDB lDB = DataDBFactory.DBCreate(DataDBType.SqlServer, StaticUtility.ConnectionString);
 
             mDateAppParametersSintesi = lDB.CreateParameterArray(1);
             mDateAppParametersDettaglio = lDB.CreateParameterArray(1);
@@ -449,16 +449,16 @@ namespace PellaRex.Dashboard.Engine
         {
             switch (aType)
             {
-                case TipoParametroStored.None: return DBColumnType.Text;
-                case TipoParametroStored.Text: return DBColumnType.Text;
-                case TipoParametroStored.Int: return DBColumnType.Integer;
-                case TipoParametroStored.Float: return DBColumnType.Float;
-                case TipoParametroStored.Curr: return DBColumnType.Currency;
-                case TipoParametroStored.Date: return DBColumnType.Date;
-                case TipoParametroStored.Bool: return DBColumnType.Boolean;
+                case TipoParametroStored.None: return DBColumnType.StringType;
+                case TipoParametroStored.Text: return DBColumnType.StringType;
+                case TipoParametroStored.Int: return DBColumnType.IntType;
+                case TipoParametroStored.Float: return DBColumnType.DoubleType;
+                case TipoParametroStored.Curr: return DBColumnType.CurrencyType;
+                case TipoParametroStored.Date: return DBColumnType.DateType;
+                case TipoParametroStored.Bool: return DBColumnType.BooleanType;
 
             }
-            return DBColumnType.Text;
+            return DBColumnType.StringType;
         }
 
         private void ManageDataApp(bool aSintesi)
@@ -474,9 +474,9 @@ namespace PellaRex.Dashboard.Engine
                 if (lQuery.Contains("@Today"))
                 {
                     if (aSintesi)
-                        mDateAppParametersSintesi[0].SetValues("@Today", DBColumnType.Date, (object)mDataApp);
+                        mDateAppParametersSintesi[0].SetValues("@Today", DBColumnType.DateType, (object)mDataApp);
                     else
-                        mDateAppParametersDettaglio[0].SetValues("@Today", DBColumnType.Date, (object)mDataApp);
+                        mDateAppParametersDettaglio[0].SetValues("@Today", DBColumnType.DateType, (object)mDataApp);
                 }
             }
             catch (Exception e)
@@ -492,7 +492,7 @@ namespace PellaRex.Dashboard.Engine
         /// </summary>
         public bool ExecuteQuery(bool aSintesi, DateTime aDataApp)
         {
-            DataDB lDB = DataDBFactory.DBCreate(DataDBType.SQLServer, StaticUtility.ConnectionString);
+            DataDB lDB = DataDBFactory.DBCreate(DataDBType.SqlServer, StaticUtility.ConnectionString);
             try
             {
                 if (!aSintesi)
@@ -1063,7 +1063,8 @@ namespace PellaRex.Dashboard.Engine
         {
             get
             {
-                mPosticipo = new PosticipoReminder();
+                if (mPosticipo == null)
+                    mPosticipo = new PosticipoReminder();
                 return mPosticipo;
             }
             set
@@ -1090,7 +1091,7 @@ namespace PellaRex.Dashboard.Engine
         /// </summary>
         public void UpdateState()
         {
-            DataDB lDB = DataDBFactory.DBCreate(DataDBType.SQLServer, StaticUtility.ConnectionString);
+            DataDB lDB = DataDBFactory.DBCreate(DataDBType.SqlServer, StaticUtility.ConnectionString);
             try
             {
                 string Qry = @"UPDATE DSHEntita
@@ -1100,8 +1101,8 @@ namespace PellaRex.Dashboard.Engine
                 DataDBParameter[] lDateAppParameters = lDB.CreateParameterArray(2);
 
                 // Values go in as parameters, not concatenated into the SQL text.
-                lDateAppParameters[0].SetValues("@ReminderNew", DBColumnType.Boolean, false);
-                lDateAppParameters[1].SetValues("@IdTask", DBColumnType.Integer, this.IdTask);
+                lDateAppParameters[0].SetValues("@ReminderNew", DBColumnType.BooleanType, false);
+                lDateAppParameters[1].SetValues("@IdTask", DBColumnType.IntType, this.IdTask);
 
                 lDB.ExecuteCommand(Qry, lDateAppParameters);
             }

@@ -82,7 +82,7 @@ namespace PellaRex.Dashboard.Engine
 
             try
             {
-                connString = DataDBFactory.BuildConnectionString(DataDBType.SqlNative,
+                connString = DataDBFactory.BuildConnectionString(DataDBType.SqlServer,
                                                                  this.mDittaCorrente.DBServer,
                                                                  this.mDittaCorrente.DBName,
                                                                  this.mDittaCorrente.DBUser,
@@ -270,7 +270,7 @@ namespace PellaRex.Dashboard.Engine
         /// </summary>
         private bool ReadRemindersFromDB(bool aStartUp, ref string aError)
         {
-            DataDB db = DataDBFactory.DBCreate(DataDBType.SqlNative, StaticUtility.ConnectionString);
+            DataDB db = DataDBFactory.DBCreate(DataDBType.SqlServer, StaticUtility.ConnectionString);
             DataTable dt = new DataTable();
             string query = "";
 
@@ -282,8 +282,8 @@ namespace PellaRex.Dashboard.Engine
                 if (aStartUp)
                 {
                     DataDBParameter[] parms = db.CreateParameterArray(2);
-                    parms[0].SetValues("@Utente", DBColumnType.Varchar, this.mUtente);
-                    parms[1].SetValues("@Now", DBColumnType.Datetime, DateTime.Now);
+                    parms[0].SetValues("@Utente", DBColumnType.StringType, this.mUtente);
+                    parms[1].SetValues("@Now", DBColumnType.DateType, DateTime.Now);
                     query = "SELECT * FROM DSHEntita " +
                             "WHERE Utente = @Utente AND TipoEntita = 2 AND DataProssimaEsecuzione <= @Now";
                     db.ExecuteDataTable(dt, query, parms);
@@ -291,8 +291,8 @@ namespace PellaRex.Dashboard.Engine
                 else
                 {
                     DataDBParameter[] parms = db.CreateParameterArray(2);
-                    parms[0].SetValues("@Utente", DBColumnType.Varchar, this.mUtente);
-                    parms[1].SetValues("@Now", DBColumnType.Datetime, DateTime.Now);
+                    parms[0].SetValues("@Utente", DBColumnType.StringType, this.mUtente);
+                    parms[1].SetValues("@Now", DBColumnType.DateType, DateTime.Now);
                     query = "SELECT * FROM DSHEntita " +
                             "WHERE Utente = @Utente AND TipoEntita = 2 AND ReminderNew <> 0 AND Snoozed = 0 AND DataProssimaEsecuzione <= @Now";
                     db.ExecuteDataTable(dt, query, parms);
@@ -376,7 +376,7 @@ namespace PellaRex.Dashboard.Engine
 
         private bool ReadLastSessionItems(ref string error)
         {
-            DataDB db = DataDBFactory.DBCreate(DataDBType.SqlNative, StaticUtility.ConnectionString);
+            DataDB db = DataDBFactory.DBCreate(DataDBType.SqlServer, StaticUtility.ConnectionString);
             DataTable dt;
 
             try
@@ -386,7 +386,7 @@ namespace PellaRex.Dashboard.Engine
                 {
                     dt = new DataTable();
                     DataDBParameter[] parms = db.CreateParameterArray(1);
-                    parms[0].SetValues("@Utente", DBColumnType.Varchar, this.mUtente);
+                    parms[0].SetValues("@Utente", DBColumnType.StringType, this.mUtente);
                     db.ExecuteDataTable(dt, "SELECT * FROM DSHEntita WHERE Utente = @Utente AND TipoEntita <> 2", parms);
                     foreach (DashEntity entity in this.mEntities)
                     {
@@ -766,7 +766,7 @@ namespace PellaRex.Dashboard.Engine
         /// </summary>
         public bool SaveCurrentSessionItems(ref string error)
         {
-            DataDB db = DataDBFactory.DBCreate(DataDBType.SqlNative, StaticUtility.ConnectionString);
+            DataDB db = DataDBFactory.DBCreate(DataDBType.SqlServer, StaticUtility.ConnectionString);
             DataTable dt;
             DataRow dataRow;
 
@@ -781,7 +781,7 @@ namespace PellaRex.Dashboard.Engine
                     // cancella i task polling della tabella
                     string strQuery = "DELETE FROM DSHEntita WHERE Utente = @Utente AND (IsNull(Snoozed, 0) = 0) AND (TipoEntita <> 2)";
                     DataDBParameter[] parms = db.CreateParameterArray(1);
-                    parms[0].SetValues("@Utente", DBColumnType.Varchar, this.mUtente);
+                    parms[0].SetValues("@Utente", DBColumnType.StringType, this.mUtente);
                     db.ExecuteCommand(strQuery, parms);
 
                     // ricostruisci la tabella con i task polling rimasti
@@ -897,7 +897,7 @@ namespace PellaRex.Dashboard.Engine
 
         public bool AddNewReminder(Reminder reminder, ref string error)
         {
-            DataDB db = DataDBFactory.DBCreate(DataDBType.SqlNative, StaticUtility.ConnectionString);
+            DataDB db = DataDBFactory.DBCreate(DataDBType.SqlServer, StaticUtility.ConnectionString);
             string strQuery;
             DataDBParameter[] parms;
             int idTask;
@@ -925,21 +925,21 @@ namespace PellaRex.Dashboard.Engine
                 {
                     idTask = StaticUtility.GetNextSysCounterID("DSHEntita");
                     parms = db.CreateParameterArray(12);
-                    parms[0].SetValues("@IdTask", DBColumnType.Int, idTask);
+                    parms[0].SetValues("@IdTask", DBColumnType.IntType, idTask);
                     // -1 because a reminder has no dashboard tile behind it.
-                    parms[1].SetValues("@IdDash", DBColumnType.Int, -1);
-                    parms[2].SetValues("@DataUltimaEsecuzione", DBColumnType.Datetime, DateTime.Now);
-                    parms[3].SetValues("@DataProssimaEsecuzione", DBColumnType.Datetime, reminder.DataProssimaEsecuzione);
-                    parms[4].SetValues("@Snoozed", DBColumnType.Bit, false);
+                    parms[1].SetValues("@IdDash", DBColumnType.IntType, -1);
+                    parms[2].SetValues("@DataUltimaEsecuzione", DBColumnType.DateType, DateTime.Now);
+                    parms[3].SetValues("@DataProssimaEsecuzione", DBColumnType.DateType, reminder.DataProssimaEsecuzione);
+                    parms[4].SetValues("@Snoozed", DBColumnType.BooleanType, false);
                     // ReminderNew marks the row as unseen, which is what the recipient's later
                     // polls select on.
-                    parms[5].SetValues("@ReminderNew", DBColumnType.Bit, true);
-                    parms[6].SetValues("@Utente", DBColumnType.Varchar, user);
-                    parms[7].SetValues("@TipoEntita", DBColumnType.Int, TipoEntity.Reminder);
-                    parms[8].SetValues("@Area", DBColumnType.Int, reminder.Area);
-                    parms[9].SetValues("@Mittente", DBColumnType.Varchar, reminder.From);
-                    parms[10].SetValues("@Oggetto", DBColumnType.Varchar, reminder.Descrizione);
-                    parms[11].SetValues("@Messaggio", DBColumnType.Varchar, reminder.TestoEntity);
+                    parms[5].SetValues("@ReminderNew", DBColumnType.BooleanType, true);
+                    parms[6].SetValues("@Utente", DBColumnType.StringType, user);
+                    parms[7].SetValues("@TipoEntita", DBColumnType.IntType, TipoEntity.Reminder);
+                    parms[8].SetValues("@Area", DBColumnType.IntType, reminder.Area);
+                    parms[9].SetValues("@Mittente", DBColumnType.StringType, reminder.From);
+                    parms[10].SetValues("@Oggetto", DBColumnType.StringType, reminder.Descrizione);
+                    parms[11].SetValues("@Messaggio", DBColumnType.StringType, reminder.TestoEntity);
                     db.ExecuteCommand(strQuery, parms);
                     parms = null;
                 }
@@ -971,7 +971,7 @@ namespace PellaRex.Dashboard.Engine
 
         public void SnoozeAlarm(Alarm alarm)
         {
-            DataDB db = DataDBFactory.DBCreate(DataDBType.SqlNative, StaticUtility.ConnectionString);
+            DataDB db = DataDBFactory.DBCreate(DataDBType.SqlServer, StaticUtility.ConnectionString);
 
             try
             {
@@ -1010,19 +1010,19 @@ namespace PellaRex.Dashboard.Engine
                 {
                     alarm.IdTask = StaticUtility.GetNextSysCounterID("DSHEntita");
                 }
-                parms[0].SetValues("@IdTask", DBColumnType.Int, alarm.IdTask);
-                parms[1].SetValues("@IdDash", DBColumnType.Int, alarm.IdDash);
-                parms[2].SetValues("@DataUltimaEsecuzione", DBColumnType.Datetime, alarm.DataUltimaEsecuzione);
-                parms[3].SetValues("@DataProssimaEsecuzione", DBColumnType.Datetime, alarm.DataProssimaEsecuzione);
-                parms[4].SetValues("@Snoozed", DBColumnType.Bit, true);
+                parms[0].SetValues("@IdTask", DBColumnType.IntType, alarm.IdTask);
+                parms[1].SetValues("@IdDash", DBColumnType.IntType, alarm.IdDash);
+                parms[2].SetValues("@DataUltimaEsecuzione", DBColumnType.DateType, alarm.DataUltimaEsecuzione);
+                parms[3].SetValues("@DataProssimaEsecuzione", DBColumnType.DateType, alarm.DataProssimaEsecuzione);
+                parms[4].SetValues("@Snoozed", DBColumnType.BooleanType, true);
                 
-                parms[5].SetValues("@Utente", DBColumnType.Varchar, this.mUtente);
-                parms[6].SetValues("@TipoEntita", DBColumnType.Int, Convert.ToInt32(tipEntity));
-                parms[7].SetValues("@Messaggio", DBColumnType.Varchar, alarm.TestoEntity);
-                parms[8].SetValues("@ModalitaSchedulazione", DBColumnType.Int, Convert.ToInt32(alarm.TipoSched));
-                parms[9].SetValues("@PollingInt", DBColumnType.Int, Convert.ToInt32(alarm.Polling));
-                parms[10].SetValues("@DataSchedulata", DBColumnType.Datetime, alarm.DataSched);
-                parms[11].SetValues("@GiornoSettimanaMese", DBColumnType.Int, Convert.ToInt32(alarm.GiornoSettMese));
+                parms[5].SetValues("@Utente", DBColumnType.StringType, this.mUtente);
+                parms[6].SetValues("@TipoEntita", DBColumnType.IntType, Convert.ToInt32(tipEntity));
+                parms[7].SetValues("@Messaggio", DBColumnType.StringType, alarm.TestoEntity);
+                parms[8].SetValues("@ModalitaSchedulazione", DBColumnType.IntType, Convert.ToInt32(alarm.TipoSched));
+                parms[9].SetValues("@PollingInt", DBColumnType.IntType, Convert.ToInt32(alarm.Polling));
+                parms[10].SetValues("@DataSchedulata", DBColumnType.DateType, alarm.DataSched);
+                parms[11].SetValues("@GiornoSettimanaMese", DBColumnType.IntType, Convert.ToInt32(alarm.GiornoSettMese));
                 db.ExecuteCommand(strQuery, parms);
             }
             catch (Exception exp)
@@ -1037,7 +1037,7 @@ namespace PellaRex.Dashboard.Engine
 
         public void UnSnoozeAlarm(Alarm alarm)
         {
-            DataDB db = DataDBFactory.DBCreate(DataDBType.SqlNative, StaticUtility.ConnectionString);
+            DataDB db = DataDBFactory.DBCreate(DataDBType.SqlServer, StaticUtility.ConnectionString);
 
             try
             {
@@ -1045,8 +1045,8 @@ namespace PellaRex.Dashboard.Engine
                 alarm.Snoozed = false;
                 string strQuery = "UPDATE DSHEntita SET Snoozed = @Snoozed WHERE IdTask = @IdTask";
                 DataDBParameter[] parms = db.CreateParameterArray(2);
-                parms[0].SetValues("@Snoozed", DBColumnType.Bit, false);
-                parms[1].SetValues("@IdTask", DBColumnType.Int, alarm.IdTask);
+                parms[0].SetValues("@Snoozed", DBColumnType.BooleanType, false);
+                parms[1].SetValues("@IdTask", DBColumnType.IntType, alarm.IdTask);
                 db.ExecuteCommand(strQuery, parms);
             }
             catch (Exception exp)
@@ -1061,14 +1061,14 @@ namespace PellaRex.Dashboard.Engine
 
         public void DeleteAlarm(Alarm alarm)
         {
-            DataDB db = DataDBFactory.DBCreate(DataDBType.SqlNative, StaticUtility.ConnectionString);
+            DataDB db = DataDBFactory.DBCreate(DataDBType.SqlServer, StaticUtility.ConnectionString);
 
             try
             {
                 // Only the table row is removed; the in-memory lists still hold the alarm.
                 string strQuery = "DELETE FROM DSHEntita WHERE IdTask = @IdTask";
                 DataDBParameter[] parms = db.CreateParameterArray(1);
-                parms[0].SetValues("@IdTask", DBColumnType.Int, alarm.IdTask);
+                parms[0].SetValues("@IdTask", DBColumnType.IntType, alarm.IdTask);
                 db.ExecuteCommand(strQuery, parms);
             }
             catch (Exception exp)

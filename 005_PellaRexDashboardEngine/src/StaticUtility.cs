@@ -22,12 +22,12 @@ namespace PellaRex.Dashboard.Engine
         /// </summary>
         public static int GetNextSysCounterID(string tableName)
         {
-            DataDB lDB = DataDBFactory.DBCreate(DataDBType.SQLServer, ConnectionString);
+            DataDB lDB = DataDBFactory.DBCreate(DataDBType.SqlServer, ConnectionString);
             try
             {
                 DataDBParameter[] theSPParams = lDB.CreateParameterArray(2);
-                theSPParams[0].SetValues("TableName", DBColumnType.Text, (object)(tableName));
-                theSPParams[1].SetValues("RetValue", DBColumnType.Text, (object)(tableName), true);
+                theSPParams[0].SetValues("TableName", DBColumnType.StringType, (object)(tableName));
+                theSPParams[1].SetValues("RetValue", DBColumnType.StringType, (object)(tableName), true);
                 lDB.ExecuteStoredProc("SYSGetNextCounter", theSPParams);
 
                 int RetValue = Convert.ToInt32(theSPParams[1].GetValue());
