@@ -336,9 +336,10 @@ namespace PellaRex.Dashboard.Engine
                 }
                 else
                 {
+                    if (mDtSintesi.Columns.Count > 0) mTestoEntity = mTestoEntityPar;
                     foreach (DataColumn lCol in mDtSintesi.Columns)
                     {
-                        mTestoEntity = mTestoEntityPar;
+                        lValue = "";
                         lName = lCol.Caption.ToUpper();
                         if ((lCol.DataType == Type.GetType("System.Int32")) ||
                             (lCol.DataType == Type.GetType("System.Int16")) ||
@@ -347,7 +348,7 @@ namespace PellaRex.Dashboard.Engine
                         {
                             lValue = "0";
                         }
-                        mTestoEntity = mTestoEntityPar.Replace("[" + lName + "]".ToUpper(), lValue);
+                        mTestoEntity = mTestoEntity.Replace("[" + lName + "]".ToUpper(), lValue);
                     }
                 }
             }

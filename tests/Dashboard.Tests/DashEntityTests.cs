@@ -31,6 +31,17 @@ namespace Dashboard.Tests
             Assert.Equal("Ordini 42 del " + new DateTime(2024, 3, 5).ToShortDateString() + " per Rossi, 42 [ALTRO]", t.TestoEntity);
         }
 
+        [Fact]
+        public void WithoutRowsNumericPlaceholdersBecomeZeroAndTheOthersEmpty()
+        {
+            TextInfo t = new TextInfo();
+            t.TestoEntityPar = "[TOT] ordini, [IMPORTO] euro, cliente [CLI]";
+            t.DtSintesi.Columns.Add("Tot", typeof(int));
+            t.DtSintesi.Columns.Add("Cli", typeof(string));
+            t.DtSintesi.Columns.Add("Importo", typeof(decimal));
+            Assert.Equal("0 ordini, 0 euro, cliente ", t.TestoEntity);
+        }
+
         [Theory]
         [InlineData(false)]
         [InlineData(true)]
