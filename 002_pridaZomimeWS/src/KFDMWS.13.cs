@@ -5,12 +5,6 @@ namespace pridaZo.mimeWS {
     using System.Web.Services;
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="KFDMWSSoap", Namespace="http://tempuri.org/KFDMWS/KFDMWS")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(gt_SpoolDocProps[]))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object))]
     public partial class KFDMWS : Microsoft.Web.Services3.WebServicesClientProtocol {
         
         private void OnGetDocIncludedOperationCompleted(object arg) {

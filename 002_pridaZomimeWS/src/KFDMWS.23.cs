@@ -566,5 +566,48 @@ namespace pridaZo.mimeWS {
             // null.
             return ((AosLogsData[])(results[0]));
         }
+        
+        /// <remarks/>
+        public void GetAosLogsDataAsync(string lp_InstanceName, string lp_User, string lp_Password, string lp_WSErrorCode, int lp_WSError) {
+            this.GetAosLogsDataAsync(lp_InstanceName, lp_User, lp_Password, lp_WSErrorCode, lp_WSError, null);
+        }
+        
+        /// <remarks/>
+        public void GetAosLogsDataAsync(string lp_InstanceName, string lp_User, string lp_Password, string lp_WSErrorCode, int lp_WSError, object userState) {
+            if ((this.GetAosLogsDataOperationCompleted == null)) {
+                this.GetAosLogsDataOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetAosLogsDataOperationCompleted);
+            }
+            this.InvokeAsync("GetAosLogsData", new object[] {
+                        lp_InstanceName,
+                        lp_User,
+                        lp_Password,
+                        lp_WSErrorCode,
+                        lp_WSError}, this.GetAosLogsDataOperationCompleted, userState);
+        }
+        
+        private void OnGetAosLogsDataOperationCompleted(object arg) {
+            if ((this.hm != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hm(this, new GetAosLogsDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }

@@ -3,7 +3,6 @@ namespace pridaZo.mimeWS {
     using System.ComponentModel;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
-    using Microsoft.Web.Services3.Messaging;
     using Microsoft.Web.Services3;
     
     

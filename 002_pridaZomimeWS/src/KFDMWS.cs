@@ -456,445 +456,379 @@ namespace pridaZo.mimeWS {
         
         private bool useDefaultCredentialsSetExplicitly;
         
-        private ListExportedSetsCompletedEventHandler ListExportedSetsCompleted;
+        private ListExportedSetsCompletedEventHandler a;
         
-        private DeleteExportedSetCompletedEventHandler DeleteExportedSetCompleted;
+        private DeleteExportedSetCompletedEventHandler b;
         
-        private GetInstancesCompletedEventHandler GetInstancesCompleted;
+        private GetInstancesCompletedEventHandler c;
         
-        private GetConnectStringCompletedEventHandler GetConnectStringCompleted;
+        private GetConnectStringCompletedEventHandler d;
         
-        private GetBrandCompletedEventHandler GetBrandCompleted;
+        private GetBrandCompletedEventHandler f;
         
-        private LoginCompletedEventHandler LoginCompleted;
+        private LoginCompletedEventHandler g;
         
-        private TestAOSRespCompletedEventHandler TestAOSRespCompleted;
+        private TestAOSRespCompletedEventHandler h;
         
-        private TestAdminsCompletedEventHandler TestAdminsCompleted;
+        private TestAdminsCompletedEventHandler i;
         
-        private GetUsersCompletedEventHandler GetUsersCompleted;
+        private GetUsersCompletedEventHandler j;
         
-        private GetGroupsCompletedEventHandler GetGroupsCompleted;
+        private GetGroupsCompletedEventHandler k;
         
-        private WFL_GetWFLUsersByObjectIdCompletedEventHandler WFL_GetWFLUsersByObjectIdCompleted;
+        private WFL_GetWFLUsersByObjectIdCompletedEventHandler l;
         
-        private WFL_GetGroupsCompletedEventHandler WFL_GetGroupsCompleted;
+        private WFL_GetGroupsCompletedEventHandler m;
         
-        private GetFilterTypesCompletedEventHandler GetFilterTypesCompleted;
+        private GetFilterTypesCompletedEventHandler n;
         
-        private GetFiltersCompletedEventHandler GetFiltersCompleted;
+        private GetFiltersCompletedEventHandler o;
         
-        private GetFilterByPermsCompletedEventHandler GetFilterByPermsCompleted;
+        private GetFilterByPermsCompletedEventHandler p;
         
-        private ChangeUserPwdCompletedEventHandler ChangeUserPwdCompleted;
+        private ChangeUserPwdCompletedEventHandler q;
         
-        private DeleteFileCompletedEventHandler DeleteFileCompleted;
+        private DeleteFileCompletedEventHandler r;
         
-        private GetFileExtCompletedEventHandler GetFileExtCompleted;
+        private GetFileExtCompletedEventHandler s;
         
-        private GetFileNameCompletedEventHandler GetFileNameCompleted;
+        private GetFileNameCompletedEventHandler t;
         
-        private GetFileOffsetCompletedEventHandler GetFileOffsetCompleted;
+        private GetFileOffsetCompletedEventHandler u;
         
-        private GetFilePathCompletedEventHandler GetFilePathCompleted;
+        private GetFilePathCompletedEventHandler v;
         
-        private PutFileCompletedEventHandler PutFileCompleted;
+        private PutFileCompletedEventHandler w;
         
-        private PutSpoolCompletedEventHandler PutSpoolCompleted;
+        private PutSpoolCompletedEventHandler x;
         
-        private GetSpoolFileCompletedEventHandler GetSpoolFileCompleted;
+        private GetSpoolFileCompletedEventHandler y;
         
-        private PutFile4AutoloadCompletedEventHandler PutFile4AutoloadCompleted;
+        private PutFile4AutoloadCompletedEventHandler z;
         
-        private UserGetClassIdCompletedEventHandler UserGetClassIdCompleted;
+        private UserGetClassIdCompletedEventHandler aa;
         
-        private ListUserGroupsCompletedEventHandler ListUserGroupsCompleted;
+        private ListUserGroupsCompletedEventHandler ab;
         
-        private ListUserClassesCompletedEventHandler ListUserClassesCompleted;
+        private ListUserClassesCompletedEventHandler ac;
         
-        private ListClassesCompletedEventHandler ListClassesCompleted;
+        private ListClassesCompletedEventHandler ad;
         
-        private ListFullClassesCompletedEventHandler ListFullClassesCompleted;
+        private ListFullClassesCompletedEventHandler ae;
         
-        private CreateResourceCompletedEventHandler CreateResourceCompleted;
+        private CreateResourceCompletedEventHandler af;
         
-        private UpdateResourceCompletedEventHandler UpdateResourceCompleted;
+        private UpdateResourceCompletedEventHandler ag;
         
-        private DeleteResourceCompletedEventHandler DeleteResourceCompleted;
+        private DeleteResourceCompletedEventHandler ah;
         
-        private ListResourcesCompletedEventHandler ListResourcesCompleted;
+        private ListResourcesCompletedEventHandler ai;
         
-        private GetResourcePathByResIdCompletedEventHandler GetResourcePathByResIdCompleted;
+        private GetResourcePathByResIdCompletedEventHandler aj;
         
-        private SetResourcePathByResIdCompletedEventHandler SetResourcePathByResIdCompleted;
+        private SetResourcePathByResIdCompletedEventHandler ak;
         
-        private UpdateResourcePathByResIdCompletedEventHandler UpdateResourcePathByResIdCompleted;
+        private UpdateResourcePathByResIdCompletedEventHandler al;
         
-        private DeleteResourcePathByResIdCompletedEventHandler DeleteResourcePathByResIdCompleted;
+        private DeleteResourcePathByResIdCompletedEventHandler am;
         
-        private ListLocationsCompletedEventHandler ListLocationsCompleted;
+        private ListLocationsCompletedEventHandler an;
         
-        private ListProtocolsCompletedEventHandler ListProtocolsCompleted;
+        private ListProtocolsCompletedEventHandler ao;
         
-        private GetClassProtocolCompletedEventHandler GetClassProtocolCompleted;
+        private GetClassProtocolCompletedEventHandler ap;
         
-        private CreateProtocolCompletedEventHandler CreateProtocolCompleted;
+        private CreateProtocolCompletedEventHandler aq;
         
-        private UpdateProtocolCompletedEventHandler UpdateProtocolCompleted;
+        private UpdateProtocolCompletedEventHandler ar;
         
-        private DeleteProtocolCompletedEventHandler DeleteProtocolCompleted;
+        private DeleteProtocolCompletedEventHandler at;
         
-        private GetTreatmentByIdCompletedEventHandler GetTreatmentByIdCompleted;
+        private GetTreatmentByIdCompletedEventHandler au;
         
-        private ListUserTreatmentsCompletedEventHandler ListUserTreatmentsCompleted;
+        private ListUserTreatmentsCompletedEventHandler av;
         
-        private SpoolTreatmentCompletedEventHandler SpoolTreatmentCompleted;
+        private SpoolTreatmentCompletedEventHandler aw;
         
-        private SpoolTreatmentWithXmlLogCompletedEventHandler SpoolTreatmentWithXmlLogCompleted;
+        private SpoolTreatmentWithXmlLogCompletedEventHandler ax;
         
-        private UpdateSpoolDocPropsCompletedEventHandler UpdateSpoolDocPropsCompleted;
+        private UpdateSpoolDocPropsCompletedEventHandler ay;
         
-        private DeleteSpoolDocPropsCompletedEventHandler DeleteSpoolDocPropsCompleted;
+        private DeleteSpoolDocPropsCompletedEventHandler az;
         
-        private InsertSpoolDocPropsCompletedEventHandler InsertSpoolDocPropsCompleted;
+        private InsertSpoolDocPropsCompletedEventHandler ba;
         
-        private UpdateSpoolLinkPropsCompletedEventHandler UpdateSpoolLinkPropsCompleted;
+        private UpdateSpoolLinkPropsCompletedEventHandler bb;
         
-        private DeleteSpoolLinkPropsCompletedEventHandler DeleteSpoolLinkPropsCompleted;
+        private DeleteSpoolLinkPropsCompletedEventHandler bc;
         
-        private InsertSpoolLinkPropsCompletedEventHandler InsertSpoolLinkPropsCompleted;
+        private InsertSpoolLinkPropsCompletedEventHandler bd;
         
-        private UpdateSpoolTreatmentCompletedEventHandler UpdateSpoolTreatmentCompleted;
+        private UpdateSpoolTreatmentCompletedEventHandler be;
         
-        private DeleteSpoolTreatmentCompletedEventHandler DeleteSpoolTreatmentCompleted;
+        private DeleteSpoolTreatmentCompletedEventHandler bf;
         
-        private GetSpoolConverterNamesCompletedEventHandler GetSpoolConverterNamesCompleted;
+        private GetSpoolConverterNamesCompletedEventHandler bg;
         
-        private CreateSpoolTreatmentCompletedEventHandler CreateSpoolTreatmentCompleted;
+        private CreateSpoolTreatmentCompletedEventHandler bh;
         
-        private ListCommonPropsCompletedEventHandler ListCommonPropsCompleted;
+        private ListCommonPropsCompletedEventHandler bi;
         
-        private CheckSearchFieldsCompletedEventHandler CheckSearchFieldsCompleted;
+        private CheckSearchFieldsCompletedEventHandler bj;
         
-        private SearchResultsUnlinkedCompletedEventHandler SearchResultsUnlinkedCompleted;
+        private SearchResultsUnlinkedCompletedEventHandler bk;
         
-        private SearchResultsCompletedEventHandler SearchResultsCompleted;
+        private SearchResultsCompletedEventHandler bl;
         
-        private GetRecordsCompletedEventHandler GetRecordsCompleted;
+        private GetRecordsCompletedEventHandler bm;
         
-        private ListObjectsArchivesCompletedEventHandler ListObjectsArchivesCompleted;
+        private ListObjectsArchivesCompletedEventHandler bn;
         
-        private GetRecordsByObjectIdListCompletedEventHandler GetRecordsByObjectIdListCompleted;
+        private GetRecordsByObjectIdListCompletedEventHandler bo;
         
-        private GetClassIdCompletedEventHandler GetClassIdCompleted;
+        private GetClassIdCompletedEventHandler bp;
         
-        private ListClassPropertiesCompletedEventHandler ListClassPropertiesCompleted;
+        private ListClassPropertiesCompletedEventHandler bq;
         
-        private ListBrowseCompletedEventHandler ListBrowseCompleted;
+        private ListBrowseCompletedEventHandler br;
         
-        private GetPermissionsCompletedEventHandler GetPermissionsCompleted;
+        private GetPermissionsCompletedEventHandler bs;
         
-        private GetUsersWithPermsCompletedEventHandler GetUsersWithPermsCompleted;
+        private GetUsersWithPermsCompletedEventHandler bt;
         
-        private ListDictionariesCompletedEventHandler ListDictionariesCompleted;
+        private ListDictionariesCompletedEventHandler bu;
         
-        private CreateDictionaryCompletedEventHandler CreateDictionaryCompleted;
+        private CreateDictionaryCompletedEventHandler bv;
         
-        private DictionaryImportCompletedEventHandler DictionaryImportCompleted;
+        private DictionaryImportCompletedEventHandler bw;
         
-        private PutDictionaryImportFileCompletedEventHandler PutDictionaryImportFileCompleted;
+        private PutDictionaryImportFileCompletedEventHandler bx;
         
-        private FreezeDictionaryCompletedEventHandler FreezeDictionaryCompleted;
+        private FreezeDictionaryCompletedEventHandler bz;
         
-        private UpdateDictionaryCompletedEventHandler UpdateDictionaryCompleted;
+        private UpdateDictionaryCompletedEventHandler ca;
         
-        private DeleteDictionaryCompletedEventHandler DeleteDictionaryCompleted;
+        private DeleteDictionaryCompletedEventHandler cb;
         
-        private ListDictionaryCompletedEventHandler ListDictionaryCompleted;
+        private ListDictionaryCompletedEventHandler cc;
         
-        private InsertValueInDictCompletedEventHandler InsertValueInDictCompleted;
+        private InsertValueInDictCompletedEventHandler cd;
         
-        private UpdateValueInDictCompletedEventHandler UpdateValueInDictCompleted;
+        private UpdateValueInDictCompletedEventHandler ce;
         
-        private DeleteValueInDictCompletedEventHandler DeleteValueInDictCompleted;
+        private DeleteValueInDictCompletedEventHandler cf;
         
-        private CopyRemoteDictionaryCompletedEventHandler CopyRemoteDictionaryCompleted;
+        private CopyRemoteDictionaryCompletedEventHandler cg;
         
-        private ListSetsCompletedEventHandler ListSetsCompleted;
+        private ListSetsCompletedEventHandler ch;
         
-        private GetSetByIdCompletedEventHandler GetSetByIdCompleted;
+        private GetSetByIdCompletedEventHandler ci;
         
-        private GetObjectsBySetIdCompletedEventHandler GetObjectsBySetIdCompleted;
+        private GetObjectsBySetIdCompletedEventHandler cj;
         
-        private CreateNewSetCompletedEventHandler CreateNewSetCompleted;
+        private CreateNewSetCompletedEventHandler ck;
         
-        private UpdateSetCompletedEventHandler UpdateSetCompleted;
+        private UpdateSetCompletedEventHandler cl;
         
-        private DeleteSetCompletedEventHandler DeleteSetCompleted;
+        private DeleteSetCompletedEventHandler cm;
         
-        private GetObjectByIdCompletedEventHandler GetObjectByIdCompleted;
+        private GetObjectByIdCompletedEventHandler cn;
         
-        private GetObjectIdByKeysCompletedEventHandler GetObjectIdByKeysCompleted;
+        private GetObjectIdByKeysCompletedEventHandler co;
         
-        private GetClassesCompletedEventHandler GetClassesCompleted;
+        private GetClassesCompletedEventHandler cp;
         
-        private GetFileStreamByObjectIdCompletedEventHandler GetFileStreamByObjectIdCompleted;
+        private GetFileStreamByObjectIdCompletedEventHandler cq;
         
-        private GetFileByObjectIdCompletedEventHandler GetFileByObjectIdCompleted;
+        private GetFileByObjectIdCompletedEventHandler cr;
         
-        private GetFileTempPathByObjectIdCompletedEventHandler GetFileTempPathByObjectIdCompleted;
+        private GetFileTempPathByObjectIdCompletedEventHandler cs;
         
-        private GetDictionaryImportLogFileCompletedEventHandler GetDictionaryImportLogFileCompleted;
+        private GetDictionaryImportLogFileCompletedEventHandler ct;
         
-        private GetSpoolLogFileCompletedEventHandler GetSpoolLogFileCompleted;
+        private GetSpoolLogFileCompletedEventHandler cu;
         
-        private GetLegalDocLogCompletedEventHandler GetLegalDocLogCompleted;
+        private GetLegalDocLogCompletedEventHandler cv;
         
-        private GetDocIncludedCompletedEventHandler GetDocIncludedCompleted;
+        private GetDocIncludedCompletedEventHandler cw;
         
-        private GetDocVersionsCompletedEventHandler GetDocVersionsCompleted;
+        private GetDocVersionsCompletedEventHandler cx;
         
-        private GetDocLinkedCompletedEventHandler GetDocLinkedCompleted;
+        private GetDocLinkedCompletedEventHandler cy;
         
-        private GetDossLinkedCompletedEventHandler GetDossLinkedCompleted;
+        private GetDossLinkedCompletedEventHandler cz;
         
-        private ListObjectsCompletedEventHandler ListObjectsCompleted;
+        private ListObjectsCompletedEventHandler da;
         
-        private ListObjectsByClassesCompletedEventHandler ListObjectsByClassesCompleted;
+        private ListObjectsByClassesCompletedEventHandler db;
         
-        private GetUsersByObjIdCompletedEventHandler GetUsersByObjIdCompleted;
+        private GetUsersByObjIdCompletedEventHandler dc;
         
-        private CreateAndOverwriteObjWithProtCompletedEventHandler CreateAndOverwriteObjWithProtCompleted;
+        private CreateAndOverwriteObjWithProtCompletedEventHandler dd;
         
-        private CreateObjWithProtCompletedEventHandler CreateObjWithProtCompleted;
+        private CreateObjWithProtCompletedEventHandler de;
         
-        private CreateObjCompletedEventHandler CreateObjCompleted;
+        private CreateObjCompletedEventHandler df;
         
-        private UpdateObjCompletedEventHandler UpdateObjCompleted;
+        private UpdateObjCompletedEventHandler dg;
         
-        private AddObjectsToWFInstanceCompletedEventHandler AddObjectsToWFInstanceCompleted;
+        private AddObjectsToWFInstanceCompletedEventHandler dh;
         
-        private SetFileByObjectIdCompletedEventHandler SetFileByObjectIdCompleted;
+        private SetFileByObjectIdCompletedEventHandler di;
         
-        private TestCheckStatusCompletedEventHandler TestCheckStatusCompleted;
+        private TestCheckStatusCompletedEventHandler dj;
         
-        private CheckInByObjectIdCompletedEventHandler CheckInByObjectIdCompleted;
+        private CheckInByObjectIdCompletedEventHandler dk;
         
-        private CheckOutByObjectIdCompletedEventHandler CheckOutByObjectIdCompleted;
+        private CheckOutByObjectIdCompletedEventHandler dl;
         
-        private UndoCheckOutByObjectIdCompletedEventHandler UndoCheckOutByObjectIdCompleted;
+        private UndoCheckOutByObjectIdCompletedEventHandler dm;
         
-        private DeleteObjCompletedEventHandler DeleteObjCompleted;
+        private DeleteObjCompletedEventHandler dn;
         
-        private LinkObjectsCompletedEventHandler LinkObjectsCompleted;
+        private LinkObjectsCompletedEventHandler dp;
         
-        private DeleteObjectLinksCompletedEventHandler DeleteObjectLinksCompleted;
+        private DeleteObjectLinksCompletedEventHandler dq;
         
-        private GetOneFileByClassCompletedEventHandler GetOneFileByClassCompleted;
+        private GetOneFileByClassCompletedEventHandler dr;
         
-        private CreateNotesCompletedEventHandler CreateNotesCompleted;
+        private CreateNotesCompletedEventHandler ds;
         
-        private DelNotesCompletedEventHandler DelNotesCompleted;
+        private DelNotesCompletedEventHandler dt;
         
-        private UpdateNotesCompletedEventHandler UpdateNotesCompleted;
+        private UpdateNotesCompletedEventHandler du;
         
-        private GetResourceByIdCompletedEventHandler GetResourceByIdCompleted;
+        private GetResourceByIdCompletedEventHandler dv;
         
-        private GetProtocolByCodeCompletedEventHandler GetProtocolByCodeCompleted;
+        private GetProtocolByCodeCompletedEventHandler dw;
         
-        private TestNoteByIdCompletedEventHandler TestNoteByIdCompleted;
+        private TestNoteByIdCompletedEventHandler dx;
         
-        private ListNotesCompletedEventHandler ListNotesCompleted;
+        private ListNotesCompletedEventHandler dy;
         
-        private GetNoteByIdCompletedEventHandler GetNoteByIdCompleted;
+        private GetNoteByIdCompletedEventHandler dz;
         
-        private GetNoteByKeysCompletedEventHandler GetNoteByKeysCompleted;
+        private GetNoteByKeysCompletedEventHandler ea;
         
-        private ChangePwdCompletedEventHandler ChangePwdCompleted;
+        private ChangePwdCompletedEventHandler eb;
         
-        private GetRshipsCompletedEventHandler GetRshipsCompleted;
+        private GetRshipsCompletedEventHandler ec;
         
-        private SetBrowseCompletedEventHandler SetBrowseCompleted;
+        private SetBrowseCompletedEventHandler ed;
         
-        private NewUserCompletedEventHandler NewUserCompleted;
+        private NewUserCompletedEventHandler ee;
         
-        private DeleteUserCompletedEventHandler DeleteUserCompleted;
+        private DeleteUserCompletedEventHandler ef;
         
-        private CreateGroupCompletedEventHandler CreateGroupCompleted;
+        private CreateGroupCompletedEventHandler eg;
         
-        private DeleteGroupCompletedEventHandler DeleteGroupCompleted;
+        private DeleteGroupCompletedEventHandler eh;
         
-        private InsertGroupUserCompletedEventHandler InsertGroupUserCompleted;
+        private InsertGroupUserCompletedEventHandler ei;
         
-        private InsertObjectInSetCompletedEventHandler InsertObjectInSetCompleted;
+        private InsertObjectInSetCompletedEventHandler ej;
         
-        private DeleteObjectFromSetCompletedEventHandler DeleteObjectFromSetCompleted;
+        private DeleteObjectFromSetCompletedEventHandler ek;
         
-        private FlushSetCompletedEventHandler FlushSetCompleted;
+        private FlushSetCompletedEventHandler el;
         
-        private ExcludeGroupUserCompletedEventHandler ExcludeGroupUserCompleted;
+        private ExcludeGroupUserCompletedEventHandler em;
         
-        private SetRshipCompletedEventHandler SetRshipCompleted;
+        private SetRshipCompletedEventHandler en;
         
-        private CheckRshipCompletedEventHandler CheckRshipCompleted;
+        private CheckRshipCompletedEventHandler eo;
         
-        private DelRshipCompletedEventHandler DelRshipCompleted;
+        private DelRshipCompletedEventHandler ep;
         
-        private ChangeUserTypeCompletedEventHandler ChangeUserTypeCompleted;
+        private ChangeUserTypeCompletedEventHandler eq;
         
-        private SetUgaCompletedEventHandler SetUgaCompleted;
+        private SetUgaCompletedEventHandler er;
         
-        private FreezeClassCompletedEventHandler FreezeClassCompleted;
+        private FreezeClassCompletedEventHandler es;
         
-        private ReviseObjectByIdCompletedEventHandler ReviseObjectByIdCompleted;
+        private ReviseObjectByIdCompletedEventHandler et;
         
-        private GetDocVersionByIDCompletedEventHandler GetDocVersionByIDCompleted;
+        private GetDocVersionByIDCompletedEventHandler eu;
         
-        private SetClassCompletedEventHandler SetClassCompleted;
+        private SetClassCompletedEventHandler ev;
         
-        private CopyClassCompletedEventHandler CopyClassCompleted;
+        private CopyClassCompletedEventHandler ew;
         
-        private GetClassCompletedEventHandler GetClassCompleted;
+        private GetClassCompletedEventHandler ex;
         
-        private GetUserClassCodeByIdCompletedEventHandler GetUserClassCodeByIdCompleted;
+        private GetUserClassCodeByIdCompletedEventHandler ey;
         
-        private DeleteClassCompletedEventHandler DeleteClassCompleted;
+        private KESB_MyQuiPu_ShowCodeCompletedEventHandler fk;
         
-        private SetPermissionsCompletedEventHandler SetPermissionsCompleted;
+        private KESB_MyQuiPu_ShowInstanceCodeCompletedEventHandler fl;
         
-        private DeletePermissionsCompletedEventHandler DeletePermissionsCompleted;
+        private KESB_MyQuiPu_CreateInstanceWithAttributesCompletedEventHandler fm;
         
-        private PublishFilterCompletedEventHandler PublishFilterCompleted;
+        private KESB_MyQuiPu_InitializeInstanceCompletedEventHandler fn;
         
-        private SetFiltersCompletedEventHandler SetFiltersCompleted;
+        private KESB_MyQuiPu_ReviseInstanceCompletedEventHandler fo;
         
-        private SetFilterByPermsCompletedEventHandler SetFilterByPermsCompleted;
+        private KESB_MyQuiPu_StartInstanceCompletedEventHandler fp;
         
-        private DelFilterByPermsCompletedEventHandler DelFilterByPermsCompleted;
+        private KESB_MyQuiPu_SetAttributesCompletedEventHandler fq;
         
-        private DeleteFiltersCompletedEventHandler DeleteFiltersCompleted;
+        private KESB_MyQuiPu_InitializeStateCompletedEventHandler fr;
         
-        private KESB_MyQuiPu_GetProcessesCompletedEventHandler KESB_MyQuiPu_GetProcessesCompleted;
+        private KESB_MyQuiPu_DestroyCompletedEventHandler fs;
         
-        private KESB_MyQuiPu_GetInstancesCompletedEventHandler KESB_MyQuiPu_GetInstancesCompleted;
+        private KESB_MyQuiPu_DestroyStateCompletedEventHandler ft;
         
-        private KESB_MyQuiPu_InitilizeProcessCompletedEventHandler KESB_MyQuiPu_InitilizeProcessCompleted;
+        private DeleteUserPreferenceCompletedEventHandler gq;
         
-        private KESB_MyQuiPu_ShowCodeCompletedEventHandler KESB_MyQuiPu_ShowCodeCompleted;
+        private ReclassifyCompletedEventHandler gr;
         
-        private KESB_MyQuiPu_ShowInstanceCodeCompletedEventHandler KESB_MyQuiPu_ShowInstanceCodeCompleted;
+        private ReclassifyBySetIdCompletedEventHandler gs;
         
-        private KESB_MyQuiPu_CreateInstanceWithAttributesCompletedEventHandler KESB_MyQuiPu_CreateInstanceWithAttributesCompleted;
+        private GetRshipByIdCompletedEventHandler gt;
         
-        private KESB_MyQuiPu_InitializeInstanceCompletedEventHandler KESB_MyQuiPu_InitializeInstanceCompleted;
+        private ServerPrintCompletedEventHandler gu;
         
-        private KESB_MyQuiPu_ReviseInstanceCompletedEventHandler KESB_MyQuiPu_ReviseInstanceCompleted;
+        private ServerSendFaxCompletedEventHandler gv;
         
-        private KESB_MyQuiPu_StartInstanceCompletedEventHandler KESB_MyQuiPu_StartInstanceCompleted;
+        private GetHolesLogFileCompletedEventHandler gw;
         
-        private KESB_MyQuiPu_SetAttributesCompletedEventHandler KESB_MyQuiPu_SetAttributesCompleted;
+        private SearchHolesCompletedEventHandler gx;
         
-        private KESB_MyQuiPu_InitializeStateCompletedEventHandler KESB_MyQuiPu_InitializeStateCompleted;
+        private GetWFStatusCompletedEventHandler gy;
         
-        private KESB_MyQuiPu_DestroyCompletedEventHandler KESB_MyQuiPu_DestroyCompleted;
+        private WFL_ShipDocsCompletedEventHandler gz;
         
-        private KESB_MyQuiPu_DestroyStateCompletedEventHandler KESB_MyQuiPu_DestroyStateCompleted;
+        private WFL_GetDocHistoryCompletedEventHandler ha;
         
-        private KESB_OTBPM_WFAssignDocumentParametersCompletedEventHandler KESB_OTBPM_WFAssignDocumentParametersCompleted;
+        private WFL_CheckDocBelongCompletedEventHandler hb;
         
-        private KESB_OTBPM_GetWFInstancesByObjectIdCompletedEventHandler KESB_OTBPM_GetWFInstancesByObjectIdCompleted;
+        private WFL_CheckDocsInShippingCompletedEventHandler hc;
         
-        private KESB_OTBPM_DeleteObjInstancesLinksCompletedEventHandler KESB_OTBPM_DeleteObjInstancesLinksCompleted;
+        private WFL_GetToDoListByUserCompletedEventHandler hd;
         
-        private KESB_OTBPM_GetUserProcessDefinitionCompletedEventHandler KESB_OTBPM_GetUserProcessDefinitionCompleted;
+        private SetSavedSearchCompletedEventHandler he;
         
-        private ServerSendMailCompletedEventHandler ServerSendMailCompleted;
+        private GetSavedSearchCompletedEventHandler hf;
         
-        private IsClassVersionedCompletedEventHandler IsClassVersionedCompleted;
+        private ListSavedSearchesCompletedEventHandler hg;
         
-        private SendSignedExportByCodeCompletedEventHandler SendSignedExportByCodeCompleted;
+        private DeleteSavedSearchCompletedEventHandler hh;
         
-        private GetExportByCodeCompletedEventHandler GetExportByCodeCompleted;
+        private GetLotInformationsCompletedEventHandler hi;
         
-        private GetFilesByExportCodeCompletedEventHandler GetFilesByExportCodeCompleted;
+        private GetSetInformationsCompletedEventHandler hj;
         
-        private ExportSetByIdCompletedEventHandler ExportSetByIdCompleted;
+        private ImportClassObjectsCompletedEventHandler hk;
         
-        private AOSBoxExportSetByIdArrayCompletedEventHandler AOSBoxExportSetByIdArrayCompleted;
+        private GetImportLogFileCompletedEventHandler hl;
         
-        private GetAOSLogsRecordBySetCodeCompletedEventHandler GetAOSLogsRecordBySetCodeCompleted;
+        private GetAosLogsDataCompletedEventHandler hm;
         
-        private ExportSetByIdArrayCompletedEventHandler ExportSetByIdArrayCompleted;
+        private GetLegalDocDataCompletedEventHandler hn;
         
-        private GetCertificateListCompletedEventHandler GetCertificateListCompleted;
+        private DeleteAosLogsDataCompletedEventHandler ho;
         
-        private CreateClosureCompletedEventHandler CreateClosureCompleted;
-        
-        private AOSBoxCreateClosureByExportArrayCompletedEventHandler AOSBoxCreateClosureByExportArrayCompleted;
-        
-        private StampAndStoreCompletedEventHandler StampAndStoreCompleted;
-        
-        private CheckLicenceCompletedEventHandler CheckLicenceCompleted;
-        
-        private GetLicenceInfoCompletedEventHandler GetLicenceInfoCompleted;
-        
-        private ListUserPreferencesCompletedEventHandler ListUserPreferencesCompleted;
-        
-        private CreateUserPreferenceCompletedEventHandler CreateUserPreferenceCompleted;
-        
-        private UpdateUserPreferenceCompletedEventHandler UpdateUserPreferenceCompleted;
-        
-        private DeleteUserPreferenceCompletedEventHandler DeleteUserPreferenceCompleted;
-        
-        private ReclassifyCompletedEventHandler ReclassifyCompleted;
-        
-        private ReclassifyBySetIdCompletedEventHandler ReclassifyBySetIdCompleted;
-        
-        private GetRshipByIdCompletedEventHandler GetRshipByIdCompleted;
-        
-        private ServerPrintCompletedEventHandler ServerPrintCompleted;
-        
-        private ServerSendFaxCompletedEventHandler ServerSendFaxCompleted;
-        
-        private GetHolesLogFileCompletedEventHandler GetHolesLogFileCompleted;
-        
-        private SearchHolesCompletedEventHandler SearchHolesCompleted;
-        
-        private GetWFStatusCompletedEventHandler GetWFStatusCompleted;
-        
-        private WFL_ShipDocsCompletedEventHandler WFL_ShipDocsCompleted;
-        
-        private WFL_GetDocHistoryCompletedEventHandler WFL_GetDocHistoryCompleted;
-        
-        private WFL_CheckDocBelongCompletedEventHandler WFL_CheckDocBelongCompleted;
-        
-        private WFL_CheckDocsInShippingCompletedEventHandler WFL_CheckDocsInShippingCompleted;
-        
-        private WFL_GetToDoListByUserCompletedEventHandler WFL_GetToDoListByUserCompleted;
-        
-        private SetSavedSearchCompletedEventHandler SetSavedSearchCompleted;
-        
-        private GetSavedSearchCompletedEventHandler GetSavedSearchCompleted;
-        
-        private ListSavedSearchesCompletedEventHandler ListSavedSearchesCompleted;
-        
-        private DeleteSavedSearchCompletedEventHandler DeleteSavedSearchCompleted;
-        
-        private GetLotInformationsCompletedEventHandler GetLotInformationsCompleted;
-        
-        private GetSetInformationsCompletedEventHandler GetSetInformationsCompleted;
-        
-        private ImportClassObjectsCompletedEventHandler ImportClassObjectsCompleted;
-        
-        private GetImportLogFileCompletedEventHandler GetImportLogFileCompleted;
-        
-        private GetAosLogsDataCompletedEventHandler GetAosLogsDataCompleted;
-        
-        private GetLegalDocDataCompletedEventHandler GetLegalDocDataCompleted;
-        
-        private DeleteAosLogsDataCompletedEventHandler DeleteAosLogsDataCompleted;
-        
-        private DeleteLegalDocDataCompletedEventHandler DeleteLegalDocDataCompleted;
+        private DeleteLegalDocDataCompletedEventHandler hp;
     }
 
 }
