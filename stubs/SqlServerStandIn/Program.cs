@@ -5,9 +5,9 @@
 // (<name>.db) in the data folder; the T-SQL the project sends is handed to SQLite through
 // Microsoft.Data.Sqlite (see Interpreter.cs for the part of T-SQL it understands).
 //   mono SqlServerStandIn.exe <data folder> [--port N] [--create Database=script.sql ...]
-// --create runs a GO-separated T-SQL script into a database whose file does not exist yet.
+// --create runs a GO-separated T-SQL script into a database whose file did not exist at start.
 // The port comes from the "Port" setting unless given; 0 takes a free one. The first line
-// written is "Listening on 127.0.0.1:<port>"; the server stops when its standard input closes.
+// written is "Listening on 127.0.0.1:<port>"; the server runs until it is stopped.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -37,17 +37,18 @@ namespace SqlServerStandIn
                 return 2;
             }
             Directory.CreateDirectory(data);
+            HashSet<string> existing = new HashSet<string>(Directory.GetFiles(data, "*.db"));
             foreach (string c in create)
             {
                 int eq = c.IndexOf('=');
-                Database.Create(data, c.Substring(0, eq), File.ReadAllText(c.Substring(eq + 1)));
+                if (!existing.Contains(Path.Combine(data, c.Substring(0, eq) + ".db")))
+                    Database.Run(data, c.Substring(0, eq), File.ReadAllText(c.Substring(eq + 1)));
             }
 
             TcpListener listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
             Console.WriteLine("Listening on 127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
             Console.Out.Flush();
-            new Thread(() => { while (Console.In.ReadLine() != null) { } Environment.Exit(0); }) { IsBackground = true }.Start();
             while (true)
             {
                 TcpClient client = listener.AcceptTcpClient();

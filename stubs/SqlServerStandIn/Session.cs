@@ -40,10 +40,9 @@ namespace SqlServerStandIn
             return c;
         }
 
-        /// <summary>Creates a database from a GO-separated script, unless its file exists.</summary>
-        public static void Create(string folder, string name, string script)
+        /// <summary>Runs a GO-separated script in a database.</summary>
+        public static void Run(string folder, string name, string script)
         {
-            if (File.Exists(Path.Combine(folder, name + ".db"))) return;
             using (SqliteConnection c = Open(folder, name))
             {
                 Interpreter run = new Interpreter(new Session(c), new TdsOut(), false);
@@ -95,7 +94,6 @@ namespace SqlServerStandIn
                         case 0x06: o.Done(0xFD, 0x20, 0, 0); break;
                         default: o.Error(new TsqlError(4002, "The incoming tabular data stream (TDS) protocol stream is incorrect.")); o.Done(0xFD, 2, 0, 0); break;
                     }
-                    if (Environment.GetEnvironmentVariable("TRACE") != null) Console.Error.WriteLine("REQ " + type + " " + BitConverter.ToString(d).Replace("-", "") + "\nRSP " + BitConverter.ToString(o.Ms.ToArray()).Replace("-", ""));
                     o.Send(mNet, type == 0x12 || type == 0x10 ? 4096 : mPacketSize);
                 }
             }

@@ -1,0 +1,42 @@
+using System.Data;
+using PellaRex.Elnovan.Data;
+using Xunit;
+
+namespace DashboardData.Tests
+{
+    // Il DataDB di PellaRex.Elnovan sullo stesso SQL Server (lo stand-in), database Lingue.
+    [Collection("SqlServer")]
+    public class ElnovanTests
+    {
+        readonly SqlStandIn mSql;
+
+        public ElnovanTests(SqlStandIn sql) { mSql = sql; }
+
+        [Fact]
+        public void CommandTableStoredProcedureAndRollback()
+        {
+            DataDB db = DataDBFactory.DBCreate(DataDBType.SqlServer, DataDBFactory.BuildConnectionString(DataDBType.SqlServer, mSql.Server, "Lingue", "sa", "segreto"));
+            db.ExecuteCommand("CREATE TABLE Dizionario (IT varchar(200) NOT NULL PRIMARY KEY, Lingua nvarchar(200) NULL)");
+            db.ExecuteCommand("CREATE PROCEDURE spTraduci @IT varchar(200), @Lingua nvarchar(200) OUTPUT AS SELECT @Lingua = Lingua FROM Dizionario WHERE IT = @IT");
+            DataDBParameter[] p = db.CreateParameterArray(2);
+            p[0].SetValues("@IT", DBColumnType.StringType, "Cliente");
+            p[1].SetValues("@Lingua", DBColumnType.StringType, "Customer");
+            db.ExecuteCommand("INSERT INTO Dizionario (IT, Lingua) VALUES (@IT, @Lingua)", p);
+
+            DataTable dt = new DataTable();
+            db.ExecuteDataTable(dt, "SELECT IT, Lingua FROM Dizionario");
+            Assert.Equal(new object[] { "Cliente", "Customer" }, dt.Rows[0].ItemArray);
+
+            p[1].SetValues("@Lingua", DBColumnType.StringType, null, true);
+            db.ExecuteStoredProc("spTraduci", p);
+            Assert.Equal("Customer", p[1].GetValue());
+
+            db.Open();
+            db.BeginTransaction();
+            db.ExecuteCommand("DELETE FROM Dizionario");
+            db.RollbackTransaction();
+            db.Close();
+            Assert.Equal(1, db.ExecuteScalar("SELECT COUNT(*) FROM Dizionario"));
+        }
+    }
+}
