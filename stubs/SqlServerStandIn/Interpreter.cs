@@ -223,13 +223,13 @@ namespace SqlServerStandIn
                 if (t[i].K != TK.Var) continue;
                 string p = t[i].Text, type = "";
                 List<Tok> def = null;
-                bool output = false;
                 for (int depth = 0; t[++i].Up != "AS" && !t[i].Is(",");)
                 {
-                    if (t[i].Is(")") && depth-- == 0) continue;
-                    if (t[i].Is("(")) depth++;
+                    // the ")" closing a parenthesized parameter list belongs to no parameter
+                    if (t[i].Is(")") && depth == 0) continue;
+                    depth += t[i].Is("(") ? 1 : t[i].Is(")") ? -1 : 0;
                     if (t[i].Is("=")) def = new List<Tok>();
-                    else if (t[i].Up == "OUT" || t[i].Up == "OUTPUT") output = true;
+                    else if (t[i].Up == "OUT" || t[i].Up == "OUTPUT") { }
                     else if (def != null) def.Add(t[i]);
                     else type += t[i].Text;
                 }
