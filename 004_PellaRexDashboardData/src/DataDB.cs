@@ -1046,10 +1046,11 @@ namespace PellaRex.Dashboard.Data
             foreach (DataRow dr in dt.Rows)
             {
                 defaultValue = (string)dr["COLUMN_DEFAULT"];
-                // SQL Server stores defaults wrapped in parentheses, e.g. "((0))" becomes "0".
+                // SQL Server stores defaults wrapped in parentheses, e.g. "((0))" becomes "0", "('x')"
+                // becomes "'x'" and "(getdate())" becomes "getdate()".
                 // Types not listed below get no default.
-                defaultValue = defaultValue.Replace("(", "");
-                defaultValue = defaultValue.Replace(")", "");
+                while (defaultValue.StartsWith("(") && defaultValue.EndsWith(")"))
+                    defaultValue = defaultValue.Substring(1, defaultValue.Length - 2);
 
                 switch (DBUtility.GetField(dr,"DATA_Type").ToString())
                 {
@@ -1066,7 +1067,7 @@ namespace PellaRex.Dashboard.Data
                         this.ExecuteCommand("ALTER TABLE " + newTable + " ADD DEFAULT " + defaultValue + " FOR " + (string)DBUtility.GetField(dr, "COLUMN_NAME"));
                         break;
                     case "varchar":
-                        this.ExecuteCommand("ALTER TABLE " + newTable + " ADD DEFAULT '" + defaultValue + "' FOR " + (string)DBUtility.GetField(dr, "COLUMN_NAME"));
+                        this.ExecuteCommand("ALTER TABLE " + newTable + " ADD DEFAULT " + defaultValue + " FOR " + (string)DBUtility.GetField(dr, "COLUMN_NAME"));
                         break;
                 }
                 

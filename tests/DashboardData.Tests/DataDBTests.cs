@@ -23,8 +23,8 @@ namespace DashboardData.Tests
         {
             string t = "Articoli" + ++sTabelle;
             DataDB db = mSql.Db("Dati");
-            db.ExecuteCommand("CREATE TABLE " + t + " (Codice varchar(20) NOT NULL PRIMARY KEY, Descrizione varchar(100) NULL, " +
-                "Qta int NOT NULL DEFAULT (0), Prezzo money NULL, Attivo bit NULL DEFAULT (1), Arrivo datetime NULL)");
+            db.ExecuteCommand("CREATE TABLE " + t + " (Codice varchar(20) NOT NULL PRIMARY KEY, Descrizione varchar(100) NULL DEFAULT ('nd'), " +
+                "Qta int NOT NULL DEFAULT (0), Prezzo money NULL, Attivo bit NULL DEFAULT (1), Arrivo datetime NULL DEFAULT (getdate()))");
             db.ExecuteCommand("INSERT INTO " + t + " (Codice, Descrizione, Qta, Prezzo, Attivo) VALUES ('A01', N'Vite àè', 5, 1.25, 0)");
             db.ExecuteCommand("INSERT INTO " + t + " (Codice) VALUES ('B02')");
             return t;
@@ -141,7 +141,7 @@ namespace DashboardData.Tests
         }
 
         [Fact]
-        public void CreateTempTableCopiesRowsAndNumericDefaults()
+        public void CreateTempTableCopiesRowsAndDefaults()
         {
             string t = Articoli();
             DataDB db = mSql.Db("Dati");
@@ -151,10 +151,11 @@ namespace DashboardData.Tests
             Assert.StartsWith("##", tmp);
             db.ExecuteCommand("INSERT INTO " + tmp + " (Codice) VALUES ('X')");
             DataTable dt = new DataTable();
-            db.ExecuteDataTable(dt, "SELECT Codice, Qta, Attivo FROM " + tmp + " ORDER BY Codice");
+            db.ExecuteDataTable(dt, "SELECT Codice, Qta, Attivo, Descrizione, Arrivo FROM " + tmp + " ORDER BY Codice");
             db.Close();
             Assert.Equal(3, dt.Rows.Count);
-            Assert.Equal(new object[] { "X", 0, true }, dt.Rows[2].ItemArray);
+            Assert.Equal(new object[] { "X", 0, true, "nd" }, dt.Rows[2].ItemArray.Take(4));
+            Assert.InRange((DateTime)dt.Rows[2]["Arrivo"], DateTime.Now.AddMinutes(-1), DateTime.Now.AddMinutes(1));
         }
 
         [Fact]

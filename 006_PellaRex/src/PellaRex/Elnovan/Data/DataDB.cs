@@ -926,8 +926,8 @@ namespace PellaRex.Elnovan.Data
             {
                 string defaultValue = (string)dr["COLUMN_DEFAULT"];
                 //RIMOZIONE PARETNESI
-                defaultValue = defaultValue.Replace("(", "");
-                defaultValue = defaultValue.Replace(")", "");
+                while (defaultValue.StartsWith("(") && defaultValue.EndsWith(")"))
+                    defaultValue = defaultValue.Substring(1, defaultValue.Length - 2);
 
                 string DataType = DBUtility.GetField(dr, "DATA_Type").ToString();
                 switch (DataType)
@@ -948,7 +948,7 @@ namespace PellaRex.Elnovan.Data
                         break;
                     case "varchar":
                         //stringhe 
-                        this.ExecuteCommand("ALTER TABLE " + tmpTableName + " ADD DEFAULT '" + defaultValue + "' FOR " + (string)DBUtility.GetField(dr, "COLUMN_NAME"));
+                        this.ExecuteCommand("ALTER TABLE " + tmpTableName + " ADD DEFAULT " + defaultValue + " FOR " + (string)DBUtility.GetField(dr, "COLUMN_NAME"));
                         break;
                     // Columns of other types get no default on the copy.
                     default:
