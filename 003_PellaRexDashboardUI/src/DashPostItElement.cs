@@ -473,10 +473,12 @@ namespace PellaRex.Dashboard.UI
         }
 
         /// <summary>
-        /// Marks the tile as new and shows its description in bold.
+        /// Marks the tile as new, shows its description in bold and starts FlashProc on a pool
+        /// thread (once, while the tile is not already flashing).
         /// </summary>
         public void StartFlash()
         {
+            if (!isNewItem) ThreadPool.QueueUserWorkItem(FlashProc);
             isNewItem = true;
             SetBold(true);
         }

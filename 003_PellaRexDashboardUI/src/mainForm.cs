@@ -50,7 +50,8 @@ namespace PellaRex.Dashboard.UI
         #region Avvio e chiusura
         /// <summary>
         /// DashConfig.xml e DashCatalog.xml stanno accanto al programma. Senza configurazione valida
-        /// la finestra si chiude; gli avvisi sul catalogo lasciano caricare le entità.
+        /// o senza la password del suo utente la finestra si chiude; gli avvisi sul catalogo lasciano
+        /// caricare le entità.
         /// </summary>
         private void mainForm_Load(object sender, EventArgs e)
         {
@@ -70,6 +71,11 @@ namespace PellaRex.Dashboard.UI
             if (!versioneOk)
             {
                 MessageBox.Show(Constants.MSG_WRONG_VERSION_CONFIG);
+                this.Close();
+                return;
+            }
+            if (!Accesso())
+            {
                 this.Close();
                 return;
             }
@@ -93,31 +99,73 @@ namespace PellaRex.Dashboard.UI
             string errore = "";
             if (mEngine != null && !mEngine.SaveCurrentSessionItems(ref errore)) MessageBox.Show(errore);
         }
+
+        /// <summary>
+        /// L'utente della configurazione e la sua password: vero se è quella giusta. Una password
+        /// sbagliata lo dice; con Annulla si esce senza messaggio.
+        /// </summary>
+        private bool Accesso()
+        {
+            using (Form login = new Form())
+            {
+                login.Text = "Accesso";
+                login.Size = new Size(Constants.LOGIN_WIDTH, Constants.LOGIN_HEIGHT);
+                login.FormBorderStyle = FormBorderStyle.FixedDialog;
+                login.StartPosition = FormStartPosition.CenterScreen;
+                login.MaximizeBox = login.MinimizeBox = false;
+                TextBox password = new TextBox { UseSystemPasswordChar = true, Location = new Point(20, 110), Width = 175 };
+                Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(20, 170) };
+                Button annulla = new Button { Text = "Annulla", DialogResult = DialogResult.Cancel, Location = new Point(120, 170) };
+                login.Controls.AddRange(new Control[] {
+                    new System.Windows.Forms.Label { Text = "Utente: " + mEngine.Utente, Location = new Point(20, 30), AutoSize = true },
+                    new System.Windows.Forms.Label { Text = "Password:", Location = new Point(20, 85), AutoSize = true }, password, ok, annulla });
+                login.AcceptButton = ok;
+                login.CancelButton = annulla;
+                if (login.ShowDialog() != DialogResult.OK) return false;
+                if (password.Text == mEngine.Password) return true;
+            }
+            MessageBox.Show(Constants.MSG_WRONG_PASSWORD);
+            return false;
+        }
         #endregion
 
         #region Aggiornamento
         /// <summary>
         /// Un giro del timer: gli snooze scaduti rimostrano il loro allarme, poi il polling del
-        /// motore e dei promemoria; i riquadri seguono IsVisible e i nuovi lampeggiano.
+        /// motore e dei promemoria; i riquadri seguono IsVisible e i nuovi lampeggiano. Gli errori
+        /// del giro (database, query di sintesi delle entità) vanno nella barra e il timer continua.
         /// </summary>
         private void Aggiorna()
         {
-            foreach (DashEntity entity in Tutte())
+            List<string> errori = new List<string>();
+            try
             {
-                Alarm alarm = entity as Alarm;
-                if (alarm != null && alarm.Snoozed && alarm.DataProssimaEsecuzione <= DateTime.Now)
+                foreach (DashEntity entity in Tutte())
                 {
-                    mEngine.UnSnoozeAlarm(alarm);
-                    alarm.IsVisible = true;
-                    alarm.IsNew = true;
+                    Alarm alarm = entity as Alarm;
+                    if (alarm != null && alarm.Snoozed && alarm.DataProssimaEsecuzione <= DateTime.Now)
+                    {
+                        mEngine.UnSnoozeAlarm(alarm);
+                        alarm.IsVisible = true;
+                        alarm.IsNew = true;
+                    }
                 }
+                mEngine.PollingProc();
             }
-            mEngine.PollingProc();
+            catch (Exception ex)
+            {
+                errori.Add(ex.Message);
+            }
             string errore = "";
-            mEngine.PollingRemindersProc(ref errore);
-            mStato.Text = errore;
+            if (!mEngine.PollingRemindersProc(ref errore)) errori.Add(errore);
             foreach (DashEntity entity in Tutte())
             {
+                if (entity.QuerySintesiNotOK)
+                {
+                    // il motore non azzera l'errore: letto una volta, si azzera qui
+                    errori.Add(entity.Descrizione + ": " + entity.QuerySintesiError);
+                    entity.QuerySintesiNotOK = false;
+                }
                 if (!entity.IsVisible) continue;
                 DashPostItElement postIt = PostIt(entity);
                 if (!(entity is Reminder)) postIt.RefreshEntity();
@@ -127,6 +175,7 @@ namespace PellaRex.Dashboard.UI
                     entity.IsNew = false;
                 }
             }
+            mStato.Text = string.Join(" - ", errori).Replace(Environment.NewLine, " ");
             Disponi();
         }
 
@@ -264,7 +313,7 @@ namespace PellaRex.Dashboard.UI
         }
 
         /// <summary>
-        /// Prima colonna le etichette, seconda i valori; un valore non numerico fa fallire il grafico.
+        /// Prima colonna le etichette, seconda i valori, e i loro nomi sugli assi; un valore non numerico fa fallire il grafico.
         /// </summary>
         private ZedGraphControl Grafico(DashEntity entity)
         {
@@ -284,6 +333,8 @@ namespace PellaRex.Dashboard.UI
             }
             if (tipo == TipoGrafico.Barre) pane.AddBar(null, valori, Color.SteelBlue);
             if (tipo == TipoGrafico.Spezzata) pane.AddCurve(null, valori, Color.SteelBlue, SymbolType.Circle);
+            pane.XAxis.Title.Text = entity.DtDettaglio.Columns[0].ColumnName;
+            pane.YAxis.Title.Text = entity.DtDettaglio.Columns[1].ColumnName;
             pane.XAxis.Type = AxisType.Text;
             pane.XAxis.Scale.TextLabels = etichette.ToArray();
             grafico.AxisChange();

@@ -754,12 +754,11 @@ namespace PellaRex.Dashboard.Engine
         {
             get 
             {
-                // The substitution writes back into the same field, so once a placeholder is
-                // replaced it is gone. Later reads with new data keep the first values. A null
-                // description is returned without substitution.
+                // The field keeps the template; each read fills a copy with the current summary
+                // row. A null description is returned without substitution.
                 if (mDescrizioneGrafico != null)
                 {
-                    ManageParametersInGraphicDescription();
+                    return ManageParametersInGraphicDescription();
                 }
                 return mDescrizioneGrafico;
             }
@@ -802,19 +801,20 @@ namespace PellaRex.Dashboard.Engine
             }
         }
 
-        private void ManageParametersInGraphicDescription()
+        private string ManageParametersInGraphicDescription()
         {
             try
             {
                 string lValue = "";
                 string lName = "";
+                string lDescrizione = mDescrizioneGrafico;
 
                 // With no summary rows the description comes back unchanged, placeholders
                 // included.
                 if (DtSintesi.Rows.Count > 0)
                 {
                     List<string> lParameters = GetParametersFromGraphicDescription();
-
+                    lDescrizione = mDescrizioneGrafico;
 
                     foreach (DataColumn lCol in mDtSintesi.Columns)
                     {
@@ -832,11 +832,12 @@ namespace PellaRex.Dashboard.Engine
 
                                 //sostituisco il parametro(attenzione nel replace della stringa ho lasciato 
                                 //le [] perchè potrei avere lo stesso parametro nel testo anche in una forma different
-                                mDescrizioneGrafico = mDescrizioneGrafico.Replace("[" + lName + "]".ToUpper(), lValue);
+                                lDescrizione = lDescrizione.Replace("[" + lName + "]".ToUpper(), lValue);
                             }
                         }
                     }
                 }
+                return lDescrizione;
             }
             catch (Exception e)
             {
@@ -952,11 +953,11 @@ namespace PellaRex.Dashboard.Engine
         {
             get
             {
-                // As in GraphicInfo, replaced values are written back into the field, and a null
+                // As in GraphicInfo, each read fills a copy of the template, and a null
                 // description skips substitution.
                 if (mDescrizioneGrafico != null)
                 {
-                    ManageParametersInGraphicDescription();
+                    return ManageParametersInGraphicDescription();
                 }
                 return mDescrizioneGrafico;
             }
@@ -995,18 +996,19 @@ namespace PellaRex.Dashboard.Engine
             }
         }
 
-        private void ManageParametersInGraphicDescription()
+        private string ManageParametersInGraphicDescription()
         {
             try
             {
                 string lValue = "";
                 string lName = "";
+                string lDescrizione = mDescrizioneGrafico;
 
                 // With no summary rows the description is returned with its placeholders intact.
                 if (mDtSintesi.Rows.Count > 0)
                 {
                     List<string> lParameters = GetParametersFromGraphicDescription();
-
+                    lDescrizione = mDescrizioneGrafico;
 
                     foreach (DataColumn lCol in mDtSintesi.Columns)
                     {
@@ -1022,11 +1024,12 @@ namespace PellaRex.Dashboard.Engine
 
                                 //sostituisco il parametro(attenzione nel replace della stringa ho lasciato 
                                 //le [] perchè potrei avere lo stesso parametro nel testo anche in una forma different
-                                mDescrizioneGrafico = mDescrizioneGrafico.Replace("[" + lName + "]".ToUpper(), lValue);
+                                lDescrizione = lDescrizione.Replace("[" + lName + "]".ToUpper(), lValue);
                             }
                         }
                     }
                 }
+                return lDescrizione;
             }
             catch (Exception e)
             {

@@ -4,6 +4,7 @@ using System.Data;
 
 using PellaRex.Dashboard.Data;
 using System.Data.SqlClient;
+using System.Text.RegularExpressions;
 
 
 namespace PellaRex.Dashboard.Engine
@@ -479,11 +480,12 @@ namespace PellaRex.Dashboard.Engine
 
         private bool TestoOk(DashEntity entity, DataRow DrPolling)
         {
-            string testoEntity = entity.TestoEntity;
             string testoPolling = DBUtility.GetField(DrPolling, "Messaggio").ToString();
-            // The comparison is case-sensitive and culture-aware. Any difference, including case,
-            // makes the caller delete the row.
-            return (String.Compare(testoEntity, testoPolling) == 0);
+            // The saved text is the catalog template with its placeholders filled: each [NAME] of
+            // the template stands for any value, the rest must match, case included. Any other
+            // difference (the catalog text changed) makes the caller delete the row.
+            string pattern = "^" + Regex.Replace(Regex.Escape(entity.TestoEntityPar), @"\\\[[^\[\]]+]", "(.*)") + "$";
+            return Regex.IsMatch(testoPolling, pattern, RegexOptions.Singleline);
         }
 
         private bool SchedulazioneOk(DashEntity entity, DataRow DrPolling)

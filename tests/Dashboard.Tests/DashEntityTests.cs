@@ -58,6 +58,9 @@ namespace Dashboard.Tests
             Assert.Equal("Vendite [anno] ([Tot])", descr());
             g.DtSintesi.Rows.Add(2024, DBNull.Value);
             Assert.Equal("Vendite 2024 (0)", descr());
+            // ogni lettura riempie il modello con la riga di sintesi corrente
+            g.DtSintesi.Rows[0][0] = 2025;
+            Assert.Equal("Vendite 2025 (0)", descr());
         }
 
         [Theory]

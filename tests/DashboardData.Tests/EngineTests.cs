@@ -93,7 +93,8 @@ namespace DashboardData.Tests
             DateTime snoozeEnd = DateTime.Now.AddSeconds(600);
             Insert(9001, 3, "anna", 60, false, DateTime.Today.AddHours(1), "Promemoria fisso");
             Insert(9002, 1, "anna", 30, false, DateTime.Today, "Ordini: [tot]");
-            Insert(9003, 2, "anna", 60, true, snoozeEnd, "Sotto scorta: [codice]");
+            // testo salvato con un testo di catalogo che poi è cambiato
+            Insert(9003, 2, "anna", 60, true, snoozeEnd, "Scorta bassa: A01");
             ExecutionEngine engine = Start("anna");
 
             DashEntity nota = Entity(engine, 3);
@@ -103,11 +104,8 @@ namespace DashboardData.Tests
             Assert.True(nota.IsVisible);
             // PollingInt 30 where the catalog says 60: the row is obsolete
             Assert.False(Entity(engine, 1).IsVisible);
-            Alarm alarm = (Alarm)Entity(engine, 2);
-            Assert.True(alarm.Snoozed);
-            Assert.False(alarm.IsVisible);
-            Assert.InRange(alarm.SnoozeInterval, 590, 600);
-            Assert.Equal(new object[] { 9003, 9001 }, Rows("anna").Rows.Cast<DataRow>().Select(r => r["IdTask"]));
+            Assert.False(Entity(engine, 2).IsVisible);
+            Assert.Equal(new object[] { 9001 }, Rows("anna").Rows.Cast<DataRow>().Select(r => r["IdTask"]));
         }
 
         [Fact]
@@ -200,6 +198,9 @@ namespace DashboardData.Tests
         {
             ExecutionEngine prima = Start("elena");
             prima.PollingProc();
+            Alarm alarm = (Alarm)Entity(prima, 2);
+            alarm.SnoozeInterval = 600;
+            prima.SnoozeAlarm(alarm);
             string error = "";
             Assert.True(prima.SaveCurrentSessionItems(ref error), error);
             DataTable rows = Rows("elena");
@@ -211,6 +212,11 @@ namespace DashboardData.Tests
             Assert.Equal(rows.Rows[2]["IdTask"], nota.IdTask);
             Assert.True(nota.IsVisible);
             Assert.InRange(nota.DataProssimaEsecuzione - Entity(prima, 3).DataProssimaEsecuzione, TimeSpan.FromMilliseconds(-4), TimeSpan.FromMilliseconds(4));
+            // i testi salvati sono i modelli [tot] e [codice] riempiti: le righe restano valide
+            Assert.Equal(new object[] { rows.Rows[0]["IdTask"], rows.Rows[0]["Messaggio"], true }, new object[] { Entity(dopo, 1).IdTask, Entity(dopo, 1).TestoEntity, Entity(dopo, 1).IsVisible });
+            alarm = (Alarm)Entity(dopo, 2);
+            Assert.True(alarm.Snoozed && !alarm.IsVisible);
+            Assert.InRange(alarm.SnoozeInterval, 590, 600);
         }
     }
 }

@@ -105,14 +105,20 @@ namespace DashboardUI.Tests
         }
 
         [Fact]
-        public void StartFlashEStopFlashMettonoEToglionoIlGrassetto()
+        public void StartFlashLampeggiaInGrassettoFinoAStopFlash()
         {
             DashPostItElement tile = new DashPostItElement(Entita("info"));
             Func<TextPrimitive> descrizione = () => tile.Children.OfType<TextPrimitive>().Single(t => t.Class == "Descrizione");
-            tile.StopFlash();
-            Assert.False(descrizione().Font.Bold);
             tile.StartFlash();
             Assert.True(descrizione().Font.Bold);
+            System.Threading.Thread.Sleep(700);
+            Assert.InRange(tile.Opacity, 0, 0.95);
+            tile.StopFlash();
+            Assert.False(descrizione().Font.Bold);
+            System.Threading.Thread.Sleep(300);
+            double opacity = tile.Opacity;
+            System.Threading.Thread.Sleep(500);
+            Assert.Equal(opacity, tile.Opacity);
         }
     }
 }

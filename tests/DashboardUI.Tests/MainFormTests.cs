@@ -40,8 +40,17 @@ namespace DashboardUI.Tests
                 return postIt.Children.OfType<TextPrimitive>().Single(t => t.Class == classe).Text;
             }
 
-            public void Avvia()
+            public string Messaggio;
+
+            // L'accesso con la password data; un messaggio che la finestra mostra è tenuto in Messaggio.
+            public void Avvia(string password)
             {
+                AlDialogo<Form>(f =>
+                {
+                    f.Controls.OfType<TextBox>().Single().Text = password;
+                    f.AcceptButton.PerformClick();
+                    Messaggi();
+                }, f => f.Text == "Accesso");
                 mForm = new mainForm();
                 mForm.Show();
                 Application.DoEvents();
@@ -54,18 +63,20 @@ namespace DashboardUI.Tests
                     p.Children.OfType<TextPrimitive>().Single(t => t.Class == "Descrizione").Font.Bold).ToArray();
             }
 
+            public string Stato { get { return mForm.IsDisposed ? null : mForm.Controls.OfType<ToolStrip>().Single().Items[1].Text; } }
+
             public void Tick()
             {
                 typeof(mainForm).GetMethod("Aggiorna", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(mForm, null);
             }
 
             // Un dialogo aperto dalla finestra, appena è visibile.
-            static void AlDialogo<T>(Action<T> azione) where T : Form
+            static void AlDialogo<T>(Action<T> azione, Func<T, bool> quale = null) where T : Form
             {
                 System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
                 t.Tick += delegate
                 {
-                    T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                    T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible && (quale == null || quale(x)));
                     if (f == null) return;
                     t.Stop();
                     azione(f);
@@ -111,29 +122,35 @@ namespace DashboardUI.Tests
                 return griglia.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToArray();
             }
 
-            // "titolo|curve" del grafico dei dettagli
+            // "titolo|assi|curve" del grafico dei dettagli
             public string Grafico(string descrizione)
             {
                 Clic(descrizione, i => i.Class == "Dettagli");
                 GraphPane pane = mForm.OwnedForms.Last().Controls.OfType<ZedGraphControl>().Single().GraphPane;
-                return pane.Title.Text + "|" + string.Join(",", pane.CurveList.Select(c => c.GetType().Name + c.Label.Text));
+                return pane.Title.Text + "|" + pane.XAxis.Title.Text + "," + pane.YAxis.Title.Text + "|" + string.Join(",", pane.CurveList.Select(c => c.GetType().Name + c.Label.Text));
             }
 
-            public void Chiudi()
+            void Messaggi()
             {
+                AlDialogo<Form>(m => { Messaggio = UI.Field<string>(m, "msgbox_text"); m.Close(); }, m => m.GetType().Name == "MessageBoxForm");
+            }
+
+            public void Chiudi(bool conMessaggio = false)
+            {
+                if (conMessaggio) Messaggi();
                 mForm.Close();
             }
         }
 
         // La cartella del programma: i file dei test (programma compreso) con configurazione e catalogo.
-        string Cartella(string utente, string catalogo, string collega = "luca")
+        string Cartella(string utente, string catalogo, string collega = "luca", SqlStandIn sql = null)
         {
             string qui = AppDomain.CurrentDomain.BaseDirectory;
             string cartella = Path.Combine(Path.GetTempPath(), "Dashboard." + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(cartella);
             foreach (string f in Directory.GetFiles(qui)) File.Copy(f, Path.Combine(cartella, Path.GetFileName(f)));
             string config = File.ReadAllText(Path.Combine(qui, "DashConfig.xml"))
-                .Replace("127.0.0.1,1433", mSql.Server).Replace(">Dashboard<", ">Dash<").Replace(">luca<", ">" + collega + "<");
+                .Replace("127.0.0.1,1433", (sql ?? mSql).Server).Replace(">Dashboard<", ">Dash<").Replace(">luca<", ">" + collega + "<");
             File.WriteAllText(Path.Combine(cartella, "DashConfig.xml"), config.Replace("\"mario\"", "\"" + utente + "\""));
             string catalog = catalogo == null ? File.ReadAllText(Path.Combine(qui, "DashCatalog.xml"))
                 : "<DASHCATALOG Versione=\"5.4.00\" Utente=\"mario\"><DASHENTITIES>" + catalogo + "</DASHENTITIES></DASHCATALOG>";
@@ -141,12 +158,12 @@ namespace DashboardUI.Tests
             return cartella;
         }
 
-        static Finestra Avvia(string cartella)
+        static Finestra Avvia(string cartella, string password = "segreto")
         {
             AppDomainSetup setup = new AppDomainSetup { ApplicationBase = cartella };
             AppDomain dominio = AppDomain.CreateDomain("Dashboard" + Guid.NewGuid(), null, setup);
             Finestra f = (Finestra)dominio.CreateInstanceAndUnwrap(typeof(Finestra).Assembly.FullName, typeof(Finestra).FullName);
-            f.Avvia();
+            f.Avvia(password);
             return f;
         }
 
@@ -161,6 +178,30 @@ namespace DashboardUI.Tests
             Assert.Equal(new[] { "Promemoria", "Contatori", "Righe per tipo" }, riquadri.Select(r => r.Split('|')[0]));
             Assert.All(riquadri, r => Assert.Matches(@"^[^|]+\|[^\[\]|]+: \d+\|True$", r));
             f.Chiudi();
+        }
+
+        [Fact]
+        public void UnaPasswordSbagliataLoDiceEChiudeIlProgramma()
+        {
+            Finestra f = Avvia(Cartella(Utente(), null), "sbagliata");
+            Assert.Equal(PellaRex.Dashboard.Constants.MSG_WRONG_PASSWORD, f.Messaggio);
+            Assert.Null(f.Stato);
+        }
+
+        [Fact]
+        public void GliErroriDelGiroSonoNellaBarraEIlTimerContinua()
+        {
+            SqlStandIn sql = new SqlStandIn();
+            Finestra f = Avvia(Cartella(Utente(), "<DASHENTITY TipoInfo=\"0\" TipoVisual=\"0\" IdDash=\"1\" Descrizione=\"Rotta\">"
+                + "<QUERYSINTESI TipoQuery=\"0\">SELECT N FROM NonEsiste</QUERYSINTESI><TESTOINFOALLARME>[N]</TESTOINFOALLARME></DASHENTITY>", "luca", sql));
+            Assert.StartsWith("Rotta: ", f.Stato);
+            Assert.Contains("NonEsiste", f.Stato);
+            sql.Dispose();
+            f.Tick();
+            Assert.DoesNotContain("NonEsiste", f.Stato);
+            Assert.NotEmpty(f.Stato);
+            // la sessione non si salva: la chiusura lo dice
+            f.Chiudi(true);
         }
 
         [Fact]
@@ -224,7 +265,7 @@ namespace DashboardUI.Tests
                 + "<QUERYSINTESI TipoQuery=\"0\">SELECT SUM(Qta) AS TOT FROM Articoli WHERE Codice IN ('A01', 'B02')</QUERYSINTESI>"
                 + "<QUERYDETTAGLIO TipoQuery=\"0\">SELECT Codice, Qta FROM Articoli WHERE Codice IN ('A01', 'B02') ORDER BY Codice</QUERYDETTAGLIO>"
                 + "<TESTOINFOALLARME>[TOT] pezzi</TESTOINFOALLARME><GRAFICO TipoGrafico=\"" + tipo + "\"><DESCRIZIONE>Pezzi: [tot]</DESCRIZIONE></GRAFICO></DASHENTITY>"));
-            Assert.Equal("Pezzi: 52|" + curve, f.Grafico("Giacenze"));
+            Assert.Equal("Pezzi: 52|Codice,Qta|" + curve, f.Grafico("Giacenze"));
             f.Chiudi();
         }
 
