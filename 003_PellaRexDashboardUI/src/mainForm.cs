@@ -37,10 +37,13 @@ namespace PellaRex.Dashboard.UI
             mPannello.Resize += delegate { Disponi(); };
             ToolStrip comandi = new ToolStrip();
             comandi.Items.Add("Nuovo promemoria", null, delegate { NuovoPromemoria(); });
-            mStato = new ToolStripLabel();
-            comandi.Items.Add(mStato);
+            // la barra di stato mostra gli errori dell'ultimo giro del timer
+            StatusStrip stato = new StatusStrip();
+            mStato = new ToolStripStatusLabel { Spring = true, TextAlign = ContentAlignment.MiddleLeft };
+            stato.Items.Add(mStato);
             this.Controls.Add(mPannello);
             this.Controls.Add(comandi);
+            this.Controls.Add(stato);
             mTimer = new Timer();
             mTimer.Tick += delegate { Aggiorna(); };
             this.Load += new EventHandler(mainForm_Load);

@@ -63,7 +63,7 @@ namespace DashboardUI.Tests
                     p.Children.OfType<TextPrimitive>().Single(t => t.Class == "Descrizione").Font.Bold).ToArray();
             }
 
-            public string Stato { get { return mForm.IsDisposed ? null : mForm.Controls.OfType<ToolStrip>().Single().Items[1].Text; } }
+            public string Stato { get { return mForm.IsDisposed ? null : mForm.Controls.OfType<StatusStrip>().Single().Items[0].Text; } }
 
             public void Tick()
             {
@@ -102,7 +102,7 @@ namespace DashboardUI.Tests
                     UI.Field<RadTextBox>(f, "txtMessaggio").Text = messaggio;
                     UI.Field<RadButton>(f, "cmdOK").PerformClick();
                 });
-                mForm.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
+                mForm.Controls.OfType<ToolStrip>().First().Items[0].PerformClick();
             }
 
             public void Posponi(string descrizione, string voce)
