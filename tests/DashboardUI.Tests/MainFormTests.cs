@@ -238,7 +238,7 @@ namespace DashboardUI.Tests
         {
             string cartella = Cartella(Utente(), "<DASHENTITY TipoInfo=\"1\" TipoVisual=\"0\" IdDash=\"1\" Descrizione=\"Riordino\">"
                 + "<QUERYSINTESI TipoQuery=\"0\">SELECT Codice FROM Articoli WHERE Codice = 'A01'</QUERYSINTESI>"
-                + "<SCHEDULAZIONE ModalitaSchedulazione=\"0\" PollingInt=\"1\"/><TESTOINFOALLARME>Articolo da riordinare</TESTOINFOALLARME></DASHENTITY>");
+                + "<SCHEDULAZIONE ModalitaSchedulazione=\"0\" PollingInt=\"1\"/><TESTOINFOALLARME>Articolo [codice] da riordinare</TESTOINFOALLARME></DASHENTITY>");
             Finestra f = Avvia(cartella);
             Assert.Single(f.Riquadri());
             f.Posponi("Riordino", "cboSnoozeItem4ore");
