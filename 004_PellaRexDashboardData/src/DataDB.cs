@@ -191,8 +191,8 @@ namespace PellaRex.Dashboard.Data
 
             if (!mImplicitOpened && !IsConnectionOpened())
             {
-                mImplicitOpened = true;
                 Open();
+                mImplicitOpened = true;
             }
 
         }
@@ -1047,9 +1047,9 @@ namespace PellaRex.Dashboard.Data
             {
                 defaultValue = (string)dr["COLUMN_DEFAULT"];
                 // SQL Server stores defaults wrapped in parentheses, e.g. "((0))" becomes "0", "('x')"
-                // becomes "'x'" and "(getdate())" becomes "getdate()".
+                // becomes "'x'", "(getdate())" becomes "getdate()" and "((1)+(2))" becomes "(1)+(2)".
                 // Types not listed below get no default.
-                while (defaultValue.StartsWith("(") && defaultValue.EndsWith(")"))
+                while (defaultValue.StartsWith("(") && defaultValue.EndsWith(")") && Balanced(defaultValue.Substring(1, defaultValue.Length - 2)))
                     defaultValue = defaultValue.Substring(1, defaultValue.Length - 2);
 
                 switch (DBUtility.GetField(dr,"DATA_Type").ToString())
@@ -1074,6 +1074,18 @@ namespace PellaRex.Dashboard.Data
 
             }
             return newTable;
+        }
+
+        /// <summary>
+        /// True when every ')' of s closes a '(' before it and none is left open.
+        /// </summary>
+        private static bool Balanced(string s)
+        {
+            int depth = 0;
+            foreach (char c in s)
+                if ((depth += c == '(' ? 1 : c == ')' ? -1 : 0) < 0)
+                    return false;
+            return depth == 0;
         }
 
 

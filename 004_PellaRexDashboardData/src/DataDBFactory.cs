@@ -198,14 +198,14 @@ namespace PellaRex.Dashboard.Data
             // aggiungo info di validazione
             if (dbType != DataDBType.Odbc && dbType != DataDBType.MSAccess)
             {
-                // Only an empty userID selects Windows authentication, and then the result has no
-                // trailing semicolon. For example SqlServer, "srv", "db", "", "" gives
-                // "server=srv;database=db;Trusted_Connection=Yes". A null userID does not select
-                // it.
+                // Only an empty userID selects Windows authentication. Both branches end with ';', so
+                // callers may append further keywords. For example SqlServer, "srv", "db", "", ""
+                // gives "server=srv;database=db;Trusted_Connection=Yes;". A null userID does not
+                // select it.
                 if (userID != "")
                     strRetVal += "user id=" + userID + ";password=" + password + ";";
                 else
-                    strRetVal += "Trusted_Connection=Yes";
+                    strRetVal += "Trusted_Connection=Yes;";
             }
             return strRetVal;
         }

@@ -24,8 +24,7 @@ namespace PellaRex.Dashboard.Engine
             error = "";
             PellaRex.Dashboard.Data.DataDB d;
             string str = PellaRex.Dashboard.Data.DataDBFactory.BuildConnectionString(PellaRex.Dashboard.Data.DataDBType.SqlServer, server, db, dbUser, dbUserPwd);
-            // Appended directly, so the built string must end with ';' for this keyword to parse.
-            // The value is in seconds.
+            // Appended directly after the built string, which ends with ';'. The value is in seconds.
             str = str + "connection timeout=" + connectionTimeout.ToString() + ";";
             d = PellaRex.Dashboard.Data.DataDBFactory.DBCreate(PellaRex.Dashboard.Data.DataDBType.SqlServer, str);
             string strQuery;

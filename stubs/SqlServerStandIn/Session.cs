@@ -178,7 +178,10 @@ namespace SqlServerStandIn
                     if (name.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
                     {
                         for (int i = 2; i < ps.Count; i++) run.Vars[ps[i].Name] = ps[i].Value;
-                        run.RunBatch((string)ps[0].Value);
+                        // SET options made inside dynamic SQL end with it, as in SQL Server
+                        bool fmtOnly = FmtOnly, noBrowse = NoBrowse, noCount = NoCount;
+                        try { run.RunBatch((string)ps[0].Value); }
+                        finally { FmtOnly = fmtOnly; NoBrowse = noBrowse; NoCount = noCount; }
                         foreach (Param p in ps) if (p.Output) p.Value = run.Vars[p.Name];
                     }
                     else run.Call(name, ps);

@@ -116,7 +116,7 @@ namespace Dashboard.Tests
 
         [Theory]
         [InlineData(DataDBType.SqlServer, "u", "server=srv;database=db;user id=u;password=p;")]
-        [InlineData(DataDBType.SqlServer, "", "server=srv;database=db;Trusted_Connection=Yes")]
+        [InlineData(DataDBType.SqlServer, "", "server=srv;database=db;Trusted_Connection=Yes;")]
         [InlineData(DataDBType.SqlServer2000, "u", "data source=srv;initial catalog=db;user id=u;password=p;")]
         [InlineData(DataDBType.MSAccess, "u", "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=db;")]
         [InlineData(DataDBType.Odbc, null, "DSN=db;")]

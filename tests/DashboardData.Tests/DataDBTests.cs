@@ -24,7 +24,7 @@ namespace DashboardData.Tests
             string t = "Articoli" + ++sTabelle;
             DataDB db = mSql.Db("Dati");
             db.ExecuteCommand("CREATE TABLE " + t + " (Codice varchar(20) NOT NULL PRIMARY KEY, Descrizione varchar(100) NULL DEFAULT ('nd'), " +
-                "Qta int NOT NULL DEFAULT (0), Prezzo money NULL, Attivo bit NULL DEFAULT (1), Arrivo datetime NULL DEFAULT (getdate()))");
+                "Qta int NOT NULL DEFAULT (0), Prezzo money NULL, Attivo bit NULL DEFAULT (1), Sconto int NULL DEFAULT ((1)+(2)), Arrivo datetime NULL DEFAULT (getdate()))");
             db.ExecuteCommand("INSERT INTO " + t + " (Codice, Descrizione, Qta, Prezzo, Attivo) VALUES ('A01', N'Vite àè', 5, 1.25, 0)");
             db.ExecuteCommand("INSERT INTO " + t + " (Codice) VALUES ('B02')");
             return t;
@@ -141,6 +141,35 @@ namespace DashboardData.Tests
         }
 
         [Fact]
+        public void UpdateDataTableWritesBackRowsOfAParameterisedSelect()
+        {
+            string t = Articoli();
+            DataDB db = mSql.Db("Dati");
+            DataTable dt = new DataTable();
+            DataDBParameter[] p = Param(db, "@Qta", DBColumnType.IntType, 0);
+            db.ExecuteDataTable(dt, "SELECT Codice, Qta FROM " + t + " WHERE Qta >= @Qta", p);
+            dt.Select("Codice = 'A01'")[0]["Qta"] = 8;
+            dt.Rows.Add("N02", 3);
+            db.Open();
+            db.UpdateDataTable(dt, "SELECT Codice, Qta FROM " + t + " WHERE Qta >= @Qta", p);
+            DataTable letto = new DataTable();
+            db.ExecuteDataTable(letto, "SELECT Codice, Qta FROM " + t + " ORDER BY Codice");
+            db.Close();
+            Assert.Equal(new object[] { "A01", 8, "B02", 0, "N02", 3 }, letto.Rows.Cast<DataRow>().SelectMany(r => r.ItemArray));
+        }
+
+        [Fact]
+        public void OpeningWhereNothingListensReportsTheSqlException()
+        {
+            System.Net.Sockets.TcpListener l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            DataDB db = DataDBFactory.DBCreate(DataDBType.SqlServer, "127.0.0.1," + port, "Dati", "sa", "segreto");
+            Assert.Throws<SqlException>(() => { using (db) db.ExecuteScalar("SELECT 1"); });
+        }
+
+        [Fact]
         public void CreateTempTableCopiesRowsAndDefaults()
         {
             string t = Articoli();
@@ -151,10 +180,10 @@ namespace DashboardData.Tests
             Assert.StartsWith("##", tmp);
             db.ExecuteCommand("INSERT INTO " + tmp + " (Codice) VALUES ('X')");
             DataTable dt = new DataTable();
-            db.ExecuteDataTable(dt, "SELECT Codice, Qta, Attivo, Descrizione, Arrivo FROM " + tmp + " ORDER BY Codice");
+            db.ExecuteDataTable(dt, "SELECT Codice, Qta, Attivo, Descrizione, Sconto, Arrivo FROM " + tmp + " ORDER BY Codice");
             db.Close();
             Assert.Equal(3, dt.Rows.Count);
-            Assert.Equal(new object[] { "X", 0, true, "nd" }, dt.Rows[2].ItemArray.Take(4));
+            Assert.Equal(new object[] { "X", 0, true, "nd", 3 }, dt.Rows[2].ItemArray.Take(5));
             Assert.InRange((DateTime)dt.Rows[2]["Arrivo"], DateTime.Now.AddMinutes(-1), DateTime.Now.AddMinutes(1));
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using PellaRex.Dashboard.Data;
@@ -39,15 +40,22 @@ namespace DashboardData.Tests
             return path;
         }
 
-        // Avvio come il programma: configurazione e catalogo, stringa di connessione, entità, sessione precedente.
-        ExecutionEngine Start(string utente)
+        // Configurazione e catalogo come il programma, la ditta predefinita con l'utente SQL uid.
+        ExecutionEngine Engine(string utente, string uid)
         {
             string config = "<DASHCONFIG Versione=\"5.4.00\" Utente=\"" + utente + "\" Password=\"" + PWD + "\">"
                 + "<GROUPS><GROUP Name=\"Vendite\"><USER>" + utente + "</USER><USER>luca</USER></GROUP></GROUPS><DATABASES>"
                 + "<DATABASE Predefined=\"1\"><DATASOURCE>Ditta</DATASOURCE><DATABASENAME>Dash</DATABASENAME><SERVER>" + mSql.Server
-                + "</SERVER><UID>sa</UID><PWD><![CDATA[" + PWD + "]]></PWD></DATABASE></DATABASES></DASHCONFIG>";
+                + "</SERVER><UID>" + uid + "</UID><PWD><![CDATA[" + PWD + "]]></PWD></DATABASE></DATABASES></DASHCONFIG>";
+            bool versioneOk = false;
+            return new ExecutionEngine(Write(config), Write(string.Format(CATALOG, utente)), ref versioneOk);
+        }
+
+        // Avvio come il programma: configurazione e catalogo, stringa di connessione, entità, sessione precedente.
+        ExecutionEngine Start(string utente)
+        {
             bool versioneOk = false, utenteOk = false;
-            ExecutionEngine engine = new ExecutionEngine(Write(config), Write(string.Format(CATALOG, utente)), ref versioneOk);
+            ExecutionEngine engine = Engine(utente, "sa");
             engine.CreateConnectionString();
             engine.LoadEntities(ref versioneOk, ref utenteOk);
             Assert.True(versioneOk && utenteOk);
@@ -85,6 +93,15 @@ namespace DashboardData.Tests
             p[7].SetValues("@Messaggio", DBColumnType.StringType, messaggio);
             db.ExecuteCommand("INSERT INTO DSHEntita (IdTask, IdDash, DataUltimaEsecuzione, DataProssimaEsecuzione, Snoozed, Utente, TipoEntita, " +
                 "ModalitaSchedulazione, PollingInt, Messaggio) VALUES (@IdTask, @IdDash, @Ultima, @Prossima, @Snoozed, @Utente, 0, 0, @PollingInt, @Messaggio)", p);
+        }
+
+        [Fact]
+        public void WindowsLoginConnectionStringParses()
+        {
+            Engine("franco", "").CreateConnectionString();
+            SqlConnectionStringBuilder b = new SqlConnectionStringBuilder(StaticUtility.ConnectionString);
+            Assert.True(b.IntegratedSecurity);
+            Assert.Equal(15, b.ConnectTimeout);
         }
 
         [Fact]

@@ -143,8 +143,8 @@ namespace PellaRex.Elnovan.Data
         {
             if (!mImplicitOpened && !IsConnectionOpened())
             {
-                mImplicitOpened = true;
                 Open();
+                mImplicitOpened = true;
             }
         }
 
@@ -925,8 +925,8 @@ namespace PellaRex.Elnovan.Data
             foreach (DataRow dr in dt.Rows)
             {
                 string defaultValue = (string)dr["COLUMN_DEFAULT"];
-                //RIMOZIONE PARETNESI
-                while (defaultValue.StartsWith("(") && defaultValue.EndsWith(")"))
+                //RIMOZIONE PARETNESI: solo finché una coppia racchiude tutto, "((1)+(2))" dà "(1)+(2)"
+                while (defaultValue.StartsWith("(") && defaultValue.EndsWith(")") && Balanced(defaultValue.Substring(1, defaultValue.Length - 2)))
                     defaultValue = defaultValue.Substring(1, defaultValue.Length - 2);
 
                 string DataType = DBUtility.GetField(dr, "DATA_Type").ToString();
@@ -958,6 +958,18 @@ namespace PellaRex.Elnovan.Data
 
             return tmpTableName;
 
+        }
+
+        /// <summary>
+        /// True when every ')' of s closes a '(' before it and none is left open.
+        /// </summary>
+        private static bool Balanced(string s)
+        {
+            int depth = 0;
+            foreach (char c in s)
+                if ((depth += c == '(' ? 1 : c == ')' ? -1 : 0) < 0)
+                    return false;
+            return depth == 0;
         }
 
         /// <summary>
