@@ -473,12 +473,13 @@ namespace PellaRex.Dashboard.UI
         }
 
         /// <summary>
-        /// Marks the tile as new, shows its description in bold and starts FlashProc on a pool
-        /// thread (once, while the tile is not already flashing).
+        /// Marks the tile as new, shows its description in bold and starts FlashProc on a thread of
+        /// its own (once, while the tile is not already flashing): the loop holds its thread until
+        /// StopFlash, which would starve the thread pool with many new tiles.
         /// </summary>
         public void StartFlash()
         {
-            if (!isNewItem) ThreadPool.QueueUserWorkItem(FlashProc);
+            if (!isNewItem) new Thread(FlashProc) { IsBackground = true }.Start();
             isNewItem = true;
             SetBold(true);
         }
