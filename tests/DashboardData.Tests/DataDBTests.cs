@@ -165,7 +165,7 @@ namespace DashboardData.Tests
             l.Start();
             int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
-            DataDB db = DataDBFactory.DBCreate(DataDBType.SqlServer, "127.0.0.1," + port, "Dati", "sa", "segreto");
+            DataDB db = DataDBFactory.DBCreate(DataDBType.SqlServer, DataDBFactory.BuildConnectionString(DataDBType.SqlServer, "127.0.0.1," + port, "Dati", "sa", "segreto") + "connection timeout=1;");
             Assert.Throws<SqlException>(() => { using (db) db.ExecuteScalar("SELECT 1"); });
         }
 
