@@ -479,15 +479,17 @@ namespace PellaRex.Dashboard.UI
         /// </summary>
         public void StartFlash()
         {
-            if (!isNewItem) new Thread(FlashProc) { IsBackground = true }.Start();
+            bool giaLampeggia = isNewItem;
             isNewItem = true;
+            if (!giaLampeggia) new Thread(FlashProc) { IsBackground = true }.Start();
             SetBold(true);
         }
 
         /// <summary>
         /// Pulses the tile's opacity every 200 ms until StopFlash clears isNewItem. It steps by 0.1
-        /// from 1 down to about 0, reverses there, climbs to 1.1 and reverses again. The loop
-        /// blocks its thread, so it must not run on the UI thread.
+        /// from 1 down to about 0, reverses there, climbs to 1.1 and reverses again; when the loop
+        /// ends the tile is back at full opacity. The loop blocks its thread, so it must not run on
+        /// the UI thread.
         /// </summary>
         void FlashProc(object stateInfo)
         {
@@ -507,6 +509,7 @@ namespace PellaRex.Dashboard.UI
                 }
                 Thread.Sleep(200);
             }
+            this.Opacity = 1;
         }
 
         public void StopFlash()

@@ -116,9 +116,7 @@ namespace DashboardUI.Tests
             tile.StopFlash();
             Assert.False(descrizione().Font.Bold);
             System.Threading.Thread.Sleep(300);
-            double opacity = tile.Opacity;
-            System.Threading.Thread.Sleep(500);
-            Assert.Equal(opacity, tile.Opacity);
+            Assert.Equal(1, tile.Opacity);
         }
     }
 }
