@@ -89,7 +89,7 @@ namespace PellaRex.Dashboard
         {
             if (ValidateProvider(provider))
             {
-                mProtectedKey.Add(key, null);
+                mProtectedKey[key] = null;
 
                 if (mData.ContainsKey(key))
                 {
@@ -136,7 +136,7 @@ namespace PellaRex.Dashboard
             if (groupList != null)
             {
                 groupList = groupList.ToLower();
-                if (groupList.IndexOf(groupName.ToLower()) != -1)
+                if (Array.IndexOf(groupList.Split(';'), groupName.ToLower()) != -1)
                     return true;
                 else
                     return false;

@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.IO;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace PellaRex.Dashboard
 {
@@ -11,6 +12,7 @@ namespace PellaRex.Dashboard
 
         private static IContextProvider Instance
         {
+            [MethodImpl(MethodImplOptions.Synchronized)]
             get
             {
                 if (mProvider == null)

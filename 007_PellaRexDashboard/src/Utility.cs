@@ -144,6 +144,7 @@ namespace PellaRex.Dashboard
         {
             System.Configuration.Configuration configFile = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             ConnectionStringSettings appElement = new ConnectionStringSettings(key, value);
+            configFile.ConnectionStrings.ConnectionStrings.Remove(key);
             configFile.ConnectionStrings.ConnectionStrings.Add(appElement);
             configFile.Save(ConfigurationSaveMode.Modified);
             ConfigurationManager.RefreshSection("connectionStrings");
@@ -241,7 +242,7 @@ namespace PellaRex.Dashboard
             IFormatter formatter = new BinaryFormatter();
             MemoryStream ms = new MemoryStream();
             formatter.Serialize(ms, obj);
-            return ms.GetBuffer();
+            return ms.ToArray();
         }
 
         public static object DeserializeObject(byte[] buffer)
@@ -255,16 +256,29 @@ namespace PellaRex.Dashboard
         {
             IFormatter formatter = new BinaryFormatter();
             FileStream fs = new FileStream(pathFileName, FileMode.Create);
-            formatter.Serialize(fs, obj);
-            fs.Close();
+            try
+            {
+                formatter.Serialize(fs, obj);
+            }
+            finally
+            {
+                fs.Close();
+            }
         }
 
         public static object DeserializeObjectFromFile(string pathFileName)
         {
             IFormatter formatter = new BinaryFormatter();
             FileStream fs = new FileStream(pathFileName, FileMode.Open);
-            object ret = formatter.Deserialize(fs);
-            fs.Close();
+            object ret;
+            try
+            {
+                ret = formatter.Deserialize(fs);
+            }
+            finally
+            {
+                fs.Close();
+            }
             return ret;
         }
 

@@ -58,10 +58,11 @@ namespace Dashboard.Tests
         }
 
         [Fact]
-        public void CountQueryDropsGroupingAndOrderOnACopy()
+        public void CountQueryCountsTheGroupsAndDropsOrderOnACopy()
         {
             SqlSelectManager m = new SqlSelectManager("select a, b from t where x = 1 group by a, b having count(*) > 2 order by a");
-            Assert.Equal("SELECT Count(*) as TotCount FROM t WHERE x = 1", m.CreateSqlCount());
+            Assert.Equal("SELECT Count(*) as TotCount FROM (SELECT Count(*) as TotCount FROM t WHERE x = 1 GROUP BY a, b HAVING count(*) > 2) as TotGroup", m.CreateSqlCount());
+            Assert.Equal("SELECT Count(*) as TotCount FROM t WHERE x = 1", new SqlSelectManager("select a, b from t where x = 1 order by a").CreateSqlCount());
             Assert.Equal("a, b", m.Select);
             Assert.Equal("a", m.OrderBy);
         }
@@ -80,9 +81,13 @@ namespace Dashboard.Tests
         [InlineData("Codice", "a.Id")]
         [InlineData("totale", "sum(b.Qta)")]
         [InlineData("Altro", "Altro")]
+        [InlineData("Cod", "a.Cod")]
+        [InlineData("Sconto", "isnull(b.Sconto, 0)")]
+        [InlineData("Ultimo", "(select max(d) from u)")]
         public void AliasResolvesToItsField(string alias, string field)
         {
-            SqlSelectManager m = new SqlSelectManager("select a.Id as Codice, sum(b.Qta) as [Totale] from t");
+            SqlSelectManager m = new SqlSelectManager("select a.Id as Codice, sum(b.Qta) as [Totale], a.Cod as Cod, isnull(b.Sconto, 0) as Sconto, "
+                + "(select max(d) from u) as Ultimo from t");
             Assert.Equal(field, m.GetFieldNameFromAlias(alias));
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using Microsoft.CSharp;
@@ -62,8 +63,17 @@ public class ProvaProvider : IContextProvider {
                 string letta = (string)c["NOTA"];
                 c.RemoveData("Nota");
                 c.SetData(new Altro(), "Privata", 1);
+                IContextProvider proprio = (IContextProvider)Activator.CreateInstance(c.GetType().Assembly.GetType("ProvaProvider"));
                 return new[] { letta, c.ExistData("nota").ToString(), Try(() => c.SetData("user", "x")), Try(() => c.RemoveData("USER")), c.User,
-                    c.ExistData("Privata").ToString(), Try(() => Activator.CreateInstance(c.GetType(), new Altro())) };
+                    c.ExistData("Privata").ToString(), Try(() => Activator.CreateInstance(c.GetType(), new Altro())),
+                    Try(() => c.SetData(proprio, "DataApplicazione", new DateTime(2024, 3, 1))), c.DataApplicazione.ToString("yyyy-MM-dd") };
+            }
+
+            public string SetCnn(string value)
+            {
+                Utility.SetConnectionStringValue("Ditta", value);
+                // riletta dal file: Mono non ricarica la sezione con RefreshSection
+                return ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).ConnectionStrings.ConnectionStrings["Ditta"].ConnectionString;
             }
 
             public string MissingProvider()
@@ -138,7 +148,7 @@ public class ProvaProvider : IContextProvider {
         {
             Driver d = StartWithProvider();
             d.Create("mario", "");
-            Assert.Equal(new[] { true, true, false }, new[] { "vendite", "Amministratori", "Acquisti" }.Select(d.InRole));
+            Assert.Equal(new[] { true, true, false, false }, new[] { "vendite", "Amministratori", "Acquisti", "Vend" }.Select(d.InRole));
             Assert.Equal(new[] { true, false, true, false }, new[] { 1, 2, 3, 4 }.Select(d.Module));
         }
 
@@ -147,7 +157,16 @@ public class ProvaProvider : IContextProvider {
         {
             Driver d = StartWithProvider();
             d.Create("mario", "");
-            Assert.Equal(new[] { "b", "False", "Protected key", "Protected key", "mario", "False", "Il Provider non è preposto alla costruzione del contesto richiesto" }, d.Keys());
+            Assert.Equal(new[] { "b", "False", "Protected key", "Protected key", "mario", "False", "Il Provider non è preposto alla costruzione del contesto richiesto",
+                "ok", "2024-03-01" }, d.Keys());
+        }
+
+        [Fact]
+        public void ConnectionStringSetTwiceTakesTheNewValue()
+        {
+            Driver d = Start("");
+            d.SetCnn("server=a;database=ditta;");
+            Assert.Equal("server=b;database=ditta;", d.SetCnn("server=b;database=ditta;"));
         }
 
         [Fact]

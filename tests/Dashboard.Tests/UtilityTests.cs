@@ -81,6 +81,10 @@ namespace Dashboard.Tests
             dt.AcceptChanges();
             dt.Rows[1].Delete();
             Assert.Equal(new[] { 5, 2, 2 }, new[] { DBUtility.GetMaxValue("N", dt), DBUtility.GetMinValue("N", dt), DBUtility.GetCount(dt) });
+            dt.Rows.Add(DBNull.Value);
+            Assert.Equal(new[] { 5, 2 }, new[] { DBUtility.GetMaxValue("N", dt), DBUtility.GetMinValue("N", dt) });
+            foreach (DataRow r in dt.Select()) r.Delete();
+            Assert.Equal(new[] { 0, 0 }, new[] { DBUtility.GetMaxValue("N", dt), DBUtility.GetMinValue("N", dt) });
         }
 
         [Fact]

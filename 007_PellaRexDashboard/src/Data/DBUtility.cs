@@ -169,7 +169,7 @@ namespace PellaRex.Dashboard.Data
 
         private static int GetMaxMinValue(string fieldName, DataTable dt, bool getMaxValue)
         {
-            if (dt.Rows.Count == 0)
+            if (dt.Select(fieldName + " IS NOT NULL").Length == 0)
             {
                 return 0;
             }
@@ -181,7 +181,7 @@ namespace PellaRex.Dashboard.Data
             }
             else
             {
-                tempFilter = new DataView(dt, "", fieldName + " ASC", DataViewRowState.CurrentRows);
+                tempFilter = new DataView(dt, fieldName + " IS NOT NULL", fieldName + " ASC", DataViewRowState.CurrentRows);
             }
             return Convert.ToInt32(tempFilter[0][fieldName]);
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace PellaRex.Dashboard.Data
 {
@@ -221,6 +222,11 @@ namespace PellaRex.Dashboard.Data
             SqlSelectManager tmp = Clone();
 
             tmp.Select = "Count(*) as TotCount";
+            if (tmp.GroupBy != "")  // la query ritorna un record per gruppo: conta i gruppi
+            {
+                tmp.OrderBy = "";
+                return "SELECT Count(*) as TotCount FROM (" + tmp.Sql + ") as TotGroup";
+            }
             tmp.GroupBy = "";
             tmp.OrderBy = "";
             tmp.Having = "";
@@ -232,7 +238,7 @@ namespace PellaRex.Dashboard.Data
         public SqlSelectManager CreateSqlTmpTable()
         {
             SqlSelectManager tmp = Clone();
-            Random rnd = new Random();
+            Random rnd = new Random(Guid.NewGuid().GetHashCode());
             tmp.Into = "##" + rnd.Next().ToString();
             return tmp;
         }
@@ -252,12 +258,23 @@ namespace PellaRex.Dashboard.Data
             // Toglie le parentesi quadre se sono presenti
             string sql = Sql.Replace("[", "");
             sql = sql.Replace("]", "");
+            // Copia con il testo tra parentesi in bianco: virgole, alias e select
+            // di funzioni e sottoquery non delimitano i campi della lista
+            char[] piatta = sql.ToCharArray();
+            for (int i = 0, livello = 0; i < piatta.Length; i++)
+            {
+                if (sql[i] == ')') livello--;
+                if (livello > 0) piatta[i] = ' ';
+                if (sql[i] == '(') livello++;
+            }
+            string lista = new string(piatta);
             
-            int aliasPos = sql.IndexOf("as " + fieldName, 0, StringComparison.CurrentCultureIgnoreCase);
+            Match alias = Regex.Match(lista, "as " + Regex.Escape(fieldName) + @"(?!\w)", RegexOptions.IgnoreCase);
+            int aliasPos = alias.Success ? alias.Index : -1;
             if (aliasPos != -1)
             {
-                int commaPos = sql.LastIndexOf(",", aliasPos, StringComparison.CurrentCultureIgnoreCase);
-                int selectPos = sql.LastIndexOf("select ", aliasPos, StringComparison.CurrentCultureIgnoreCase);
+                int commaPos = lista.LastIndexOf(",", aliasPos, StringComparison.CurrentCultureIgnoreCase);
+                int selectPos = lista.LastIndexOf("select ", aliasPos, StringComparison.CurrentCultureIgnoreCase);
                 string col = null;
                 if (commaPos.CompareTo(selectPos) > 0)
                 {
