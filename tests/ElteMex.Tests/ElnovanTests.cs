@@ -1,3 +1,7 @@
+using System;
+using System.Configuration;
+using System.Data;
+using System.IO;
 using System.Reflection;
 using PellaRex.Elnovan;
 using PellaRex.Elnovan.Data;
@@ -61,6 +65,49 @@ namespace ElteMex.Tests
             string enc = DBUtility.EncryptConnectionString("Server=s;Password=x;database=d");
             Assert.StartsWith("Server=s;database=d;crypt_password=", enc);
             Assert.Equal("Server=s;database=d;password=x;", DBUtility.DecryptConnectionString(enc));
+        }
+
+        [Fact]
+        public void MinAndMaxLeaveOutNullFields()
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("N", typeof(int));
+            foreach (object n in new object[] { 5, DBNull.Value, 2 }) dt.Rows.Add(n);
+            Assert.Equal(new[] { 5, 2 }, new[] { DBUtility.GetMaxValue("N", dt), DBUtility.GetMinValue("N", dt) });
+        }
+
+        // SetConnectionStringValue scrive il file di configurazione: un dominio con il proprio file
+        public class Config : MarshalByRefObject
+        {
+            public string SetCnn(string value)
+            {
+                Utility.SetConnectionStringValue("Lingue", value);
+                // riletta dal file: Mono non ricarica la sezione con RefreshSection
+                return ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).ConnectionStrings.ConnectionStrings["Lingue"].ConnectionString;
+            }
+        }
+
+        [Fact]
+        public void ConnectionStringSetTwiceTakesTheNewValue()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "cnn" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            AppDomainSetup setup = new AppDomainSetup();
+            setup.ApplicationBase = Path.GetDirectoryName(typeof(Config).Assembly.Location);
+            setup.ConfigurationFile = Path.Combine(dir, "test.config");
+            File.WriteAllText(setup.ConfigurationFile, "<?xml version=\"1.0\"?><configuration></configuration>");
+            AppDomain domain = AppDomain.CreateDomain("cnn" + Guid.NewGuid(), null, setup);
+            try
+            {
+                Config c = (Config)domain.CreateInstanceAndUnwrap(typeof(Config).Assembly.FullName, typeof(Config).FullName);
+                c.SetCnn("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=a.mdb;");
+                Assert.Equal("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=b.mdb;", c.SetCnn("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=b.mdb;"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                Directory.Delete(dir, true);
+            }
         }
     }
 }

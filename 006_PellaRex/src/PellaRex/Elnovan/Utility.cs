@@ -180,6 +180,7 @@ namespace PellaRex.Elnovan
 			Configuration cfg = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
 
 			ConnectionStringSettings conn = new ConnectionStringSettings(key, value);
+			cfg.ConnectionStrings.ConnectionStrings.Remove(key);
 			cfg.ConnectionStrings.ConnectionStrings.Add(conn);
 			cfg.Save(ConfigurationSaveMode.Modified);
 			ConfigurationManager.RefreshSection("connectionStrings");

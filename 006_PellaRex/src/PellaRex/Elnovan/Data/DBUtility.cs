@@ -153,12 +153,13 @@ namespace PellaRex.Elnovan.Data
 
 		/// <summary>
 		/// Sorts a view on the field and takes its first row: descending for the maximum, ascending
-		/// for the minimum. Rows marked Deleted are left out. An empty table, or one whose rows are
-		/// all deleted, returns 0, which cannot be told apart from a real 0.
+		/// for the minimum. Rows marked Deleted and null fields are left out. An empty table, or one
+		/// whose rows are all deleted or null in the field, returns 0, which cannot be told apart from
+		/// a real 0.
 		/// </summary>
 		private static int GetMaxMinValue(string fieldName, DataTable dt, bool getMaxValue)
 		{
-            if (dt.Rows.Count == 0)
+            if (dt.Select(fieldName + " IS NOT NULL").Length == 0)
             {
 				return 0;
             }
@@ -169,7 +170,7 @@ namespace PellaRex.Elnovan.Data
             }
             else
             {
-                dv = new DataView(dt, "", fieldName + " ASC", DataViewRowState.CurrentRows);
+                dv = new DataView(dt, fieldName + " IS NOT NULL", fieldName + " ASC", DataViewRowState.CurrentRows);
             }
 
             if (dv.Count != 0)
