@@ -38,6 +38,20 @@ namespace ElteMex.Tests
                 return new[] { Field<GroupBox>(mForm, "gbxAdvanced").Visible.ToString(), mForm.Height.ToString() };
             }
 
+            // Due clic su Importa: l'errore di ciascuno (qui OLE DB manca) come tipo e testo.
+            public string[] ImportTwice(string mdb, string xls)
+            {
+                Field<TextBox>(mForm, "tbxMDBFile").Text = mdb;
+                Field<TextBox>(mForm, "tbxXLSFile").Text = xls;
+                string[] seen = new string[2];
+                for (int i = 0; i < 2; i++)
+                {
+                    try { Field<Button>(mForm, "btnXLStoMDB").PerformClick(); }
+                    catch (Exception e) { seen[i] = e.GetType().Name + ": " + e.Message; }
+                }
+                return seen;
+            }
+
             public void CloseWith(string mdb, string xls)
             {
                 Field<TextBox>(mForm, "tbxMDBFile").Text = mdb;
@@ -102,6 +116,20 @@ namespace ElteMex.Tests
             d.Open();
             Assert.Equal(new[] { "False", "150" }, d.ToggleAdvanced());
             Assert.Equal(new[] { "True", "280" }, d.ToggleAdvanced());
+        }
+
+        [Fact]
+        public void ImportFailedOnOleDbLeavesTheLogFreeForTheNextClick()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "lingue.mdb"), "");
+            File.WriteAllText(Path.Combine(dir, "lingue.xls"), "");
+            Driver d = Start(WriteConfig("", ""));
+            d.Open();
+            string[] seen = d.ImportTwice(Path.Combine(dir, "lingue.mdb"), Path.Combine(dir, "lingue.xls"));
+            Assert.NotNull(seen[0]);
+            Assert.Equal(seen[0], seen[1]);
         }
 
         [Fact]

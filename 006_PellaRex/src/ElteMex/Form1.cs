@@ -89,20 +89,26 @@ namespace ElteMex
                 return;
             }
 
-            if (checkPartial.Checked)
+            try
             {
-                ReadMDBLanguage(ref dtMessage, ref dtDictionary, true);
-            }
-            else
-            {
-                ReadMDBLanguage(ref dtMessage, ref dtDictionary);
-            }
+                if (checkPartial.Checked)
+                {
+                    if (!ReadMDBLanguage(ref dtMessage, ref dtDictionary, true)) return;
+                }
+                else
+                {
+                    if (!ReadMDBLanguage(ref dtMessage, ref dtDictionary)) return;
+                }
             
-            // Arguments in reverse name order on purpose: see the position rule in
-            // ReadMDBLanguage.
-            WriteXLSLanguage(dtMessage, dtDictionary);
-            progressBar1.Value = progressBar1.Maximum;
-            mSW.Close();
+                // Arguments in reverse name order on purpose: see the position rule in
+                // ReadMDBLanguage.
+                WriteXLSLanguage(dtMessage, dtDictionary);
+                progressBar1.Value = progressBar1.Maximum;
+            }
+            finally
+            {
+                mSW.Close();
+            }
         }
 
         private void btnXLStoMDB_Click(object sender, System.EventArgs e)
@@ -129,13 +135,19 @@ namespace ElteMex
                 return;
             }
 
-            // Same position rule as the export; WriteMDBLanguage takes the tables in the order
-            // ReadXLSLanguage filled them.
-            ReadXLSLanguage(ref dtMessage, ref dtDictionary);
-            WriteMDBLanguage(dtMessage, dtDictionary);
+            try
+            {
+                // Same position rule as the export; WriteMDBLanguage takes the tables in the order
+                // ReadXLSLanguage filled them.
+                ReadXLSLanguage(ref dtMessage, ref dtDictionary);
+                WriteMDBLanguage(dtMessage, dtDictionary);
 
-            progressBar1.Value = progressBar1.Maximum;
-            mSW.Close();
+                progressBar1.Value = progressBar1.Maximum;
+            }
+            finally
+            {
+                mSW.Close();
+            }
         }
 
         private bool InitializeMDBtoXLS()
@@ -231,35 +243,42 @@ namespace ElteMex
             string strConnection = string.Format("Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0}; Extended Properties=Excel 8.0;", tbxXLSFile.Text);
             OleDbConnection conn = new OleDbConnection(strConnection);
             conn.Open();
-            // Legge il foglio Excel Dizionario trasferendolo nel DataTable dtDictionary
-            OleDbCommand cmdDictionary = new OleDbCommand("SELECT IT, Lingua FROM [Dizionario$A1:B20000]", conn);
-            OleDbDataAdapter adapterDictionary = new OleDbDataAdapter();
-            adapterDictionary.SelectCommand = cmdDictionary;
-            adapterDictionary.Fill(dtDictionary);
+            try
+            {
+                // Legge il foglio Excel Dizionario trasferendolo nel DataTable dtDictionary
+                OleDbCommand cmdDictionary = new OleDbCommand("SELECT IT, Lingua FROM [Dizionario$A1:B20000]", conn);
+                OleDbDataAdapter adapterDictionary = new OleDbDataAdapter();
+                adapterDictionary.SelectCommand = cmdDictionary;
+                adapterDictionary.Fill(dtDictionary);
 
-            progressBar1.PerformStep();
-            // Legge il foglio Excel Messaggi trasferendolo nel DataTable dtMessage
-            OleDbCommand cmdMessage = new OleDbCommand("SELECT ID, IT, Lingua FROM [Messaggi$A1:C20000]", conn);
-            OleDbDataAdapter adapterMessage = new OleDbDataAdapter();
-            adapterMessage.SelectCommand = cmdMessage;
-            adapterMessage.Fill(dtMessage);
-            progressBar1.PerformStep();
-            conn.Close();
+                progressBar1.PerformStep();
+                // Legge il foglio Excel Messaggi trasferendolo nel DataTable dtMessage
+                OleDbCommand cmdMessage = new OleDbCommand("SELECT ID, IT, Lingua FROM [Messaggi$A1:C20000]", conn);
+                OleDbDataAdapter adapterMessage = new OleDbDataAdapter();
+                adapterMessage.SelectCommand = cmdMessage;
+                adapterMessage.Fill(dtMessage);
+                progressBar1.PerformStep();
+            }
+            finally
+            {
+                conn.Close();
+            }
             this.Log("Lettura da file Excel eseguita !");
         }
 
 
-        private void ReadMDBLanguage(ref DataTable dtDictionary, ref DataTable dtMessage)
+        private bool ReadMDBLanguage(ref DataTable dtDictionary, ref DataTable dtMessage)
         {
-            ReadMDBLanguage(ref dtDictionary, ref dtMessage, false);
+            return ReadMDBLanguage(ref dtDictionary, ref dtMessage, false);
         }
 
         /// <summary>
         /// The first table argument receives the LocaleDictionary rows and the second the
         /// LocaleMessage rows, whatever the caller's variables are named. WriteXLSLanguage takes
         /// them in the same positions, so the order must change in both places or neither.
+        /// A read error is shown and logged here, and the result is then false.
         /// </summary>
-        private void ReadMDBLanguage(ref DataTable dtDictionary, ref DataTable dtMessage, bool partial)
+        private bool ReadMDBLanguage(ref DataTable dtDictionary, ref DataTable dtMessage, bool partial)
         {
             string strConnection = string.Format("Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};" , tbxMDBFile.Text);
 
@@ -287,11 +306,13 @@ namespace ElteMex
                 
                 progressBar1.PerformStep();
                 this.Log("Lettura da Data Base Access eseguita !");
+                return true;
             }
             catch(Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("Esportazione dei dati da Access verso Excel fallita !\nInstallare l'OLEDB Provider se non presente ! \nLink : http://www.microsoft.com/downloads/details.aspx?FamilyID=7554F536-8C28-4598-9B72-EF94E038C891&displaylang=en");
                 this.Log("Esportazione dei dati da Access verso Excel fallita ! Errore : " + ex.Message);
+                return false;
             }
         }
 
@@ -306,54 +327,60 @@ namespace ElteMex
             OleDbConnection conn = new OleDbConnection(strConnection);
             conn.Open();
 
-            //..... Export to XLS dictionary data 
-            OleDbCommand transCmd = new OleDbCommand("SELECT IT, Lingua FROM [Dizionario$A1:B20000]", conn);
-            olodaAdapter.SelectCommand = transCmd;
-            olodaAdapter.Fill(dataDictionary);
-            // The filled rows stay Unchanged, so Update below sends only the rows added in the
-            // loop, through the INSERT command.
-            olodaAdapter = new OleDbDataAdapter();
-            olodaAdapter.SelectCommand = transCmd;
-
-            olodaAdapter.InsertCommand = new OleDbCommand("INSERT INTO [Dizionario$A1:B20000] (IT, Lingua) VALUES (?, ?)", conn);
-            olodaAdapter.InsertCommand.Parameters.Add("@IT", OleDbType.VarChar, 255, "IT");
-            olodaAdapter.InsertCommand.Parameters.Add("@Lingua", OleDbType.VarChar, 255, "Lingua");
-            progressBar1.PerformStep();
-            DataRow dr = null;
-
-            foreach (DataRow drDict in dtDictionary.Rows)
+            try
             {
-                dr = dataDictionary.NewRow();
-                dr.ItemArray = drDict.ItemArray;
-                dataDictionary.Rows.Add(dr);
+                //..... Export to XLS dictionary data 
+                OleDbCommand transCmd = new OleDbCommand("SELECT IT, Lingua FROM [Dizionario$A1:B20000]", conn);
+                olodaAdapter.SelectCommand = transCmd;
+                olodaAdapter.Fill(dataDictionary);
+                // The filled rows stay Unchanged, so Update below sends only the rows added in the
+                // loop, through the INSERT command.
+                olodaAdapter = new OleDbDataAdapter();
+                olodaAdapter.SelectCommand = transCmd;
+
+                olodaAdapter.InsertCommand = new OleDbCommand("INSERT INTO [Dizionario$A1:B20000] (IT, Lingua) VALUES (?, ?)", conn);
+                olodaAdapter.InsertCommand.Parameters.Add("@IT", OleDbType.VarChar, 255, "IT");
+                olodaAdapter.InsertCommand.Parameters.Add("@Lingua", OleDbType.VarChar, 255, "Lingua");
+                progressBar1.PerformStep();
+                DataRow dr = null;
+
+                foreach (DataRow drDict in dtDictionary.Rows)
+                {
+                    dr = dataDictionary.NewRow();
+                    dr.ItemArray = drDict.ItemArray;
+                    dataDictionary.Rows.Add(dr);
+                }
+                olodaAdapter.Update(dataDictionary);
+                progressBar1.PerformStep();
+
+                //..... Export to XLS TABLE data 
+                OleDbCommand transCmd2 = new OleDbCommand("SELECT ID, IT, Lingua FROM [Messaggi$A1:C20000]", conn);
+                olodaAdapter = new OleDbDataAdapter();
+                olodaAdapter.SelectCommand = transCmd2;
+                olodaAdapter.Fill(dataMessage);
+                olodaAdapter = new OleDbDataAdapter();
+                olodaAdapter.SelectCommand = transCmd2;
+
+                olodaAdapter.InsertCommand = new OleDbCommand("INSERT INTO [Messaggi$A1:C20000] (ID, IT, Lingua) values (?, ?, ?)", conn);
+                olodaAdapter.InsertCommand.Parameters.Add("@ID", OleDbType.VarChar, 255, "ID");
+                olodaAdapter.InsertCommand.Parameters.Add("@IT", OleDbType.VarChar, 255, "IT");
+                olodaAdapter.InsertCommand.Parameters.Add("@Lingua", OleDbType.VarChar, 255, "Lingua");
+                progressBar1.PerformStep();
+                dr = null;
+
+                foreach (DataRow drMsg in dtMessage.Rows)
+                {
+                    dr = dataMessage.NewRow();
+                    dr.ItemArray = drMsg.ItemArray;
+                    dataMessage.Rows.Add(dr);
+                }
+                olodaAdapter.Update(dataMessage);
+                progressBar1.PerformStep();
             }
-            olodaAdapter.Update(dataDictionary);
-            progressBar1.PerformStep();
-
-            //..... Export to XLS TABLE data 
-            OleDbCommand transCmd2 = new OleDbCommand("SELECT ID, IT, Lingua FROM [Messaggi$A1:C20000]", conn);
-            olodaAdapter = new OleDbDataAdapter();
-            olodaAdapter.SelectCommand = transCmd2;
-            olodaAdapter.Fill(dataMessage);
-            olodaAdapter = new OleDbDataAdapter();
-            olodaAdapter.SelectCommand = transCmd2;
-
-            olodaAdapter.InsertCommand = new OleDbCommand("INSERT INTO [Messaggi$A1:C20000] (ID, IT, Lingua) values (?, ?, ?)", conn);
-            olodaAdapter.InsertCommand.Parameters.Add("@ID", OleDbType.VarChar, 255, "ID");
-            olodaAdapter.InsertCommand.Parameters.Add("@IT", OleDbType.VarChar, 255, "IT");
-            olodaAdapter.InsertCommand.Parameters.Add("@Lingua", OleDbType.VarChar, 255, "Lingua");
-            progressBar1.PerformStep();
-            dr = null;
-
-            foreach (DataRow drMsg in dtMessage.Rows)
+            finally
             {
-                dr = dataMessage.NewRow();
-                dr.ItemArray = drMsg.ItemArray;
-                dataMessage.Rows.Add(dr);
+                conn.Close();
             }
-            olodaAdapter.Update(dataMessage);
-            progressBar1.PerformStep();
-            conn.Close();
             
             // Opens the finished workbook with the application registered for its file type.
             System.Diagnostics.Process.Start(tbxXLSFile.Text);
@@ -501,9 +528,9 @@ namespace ElteMex
 
             // preparo i database con destra connessione
             DataDB mDB = DataDBFactory.DBCreate(DataDBType.MSAccess, strConnection);
-            mDB.Open();
             try
             {
+                mDB.Open();
                 mDB.ExecuteDataTable(d, "SELECT Description, IdLingua FROM Languages");
                 if (d.Rows.Count == 0)
                 {

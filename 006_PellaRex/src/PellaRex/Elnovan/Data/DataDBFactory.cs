@@ -68,6 +68,8 @@ public class DataDBFactory
 	public static DataDB DBCreate()
 	{
 		string connectionString = DefaultConnectionString;
+		if (connectionString == null)
+			throw new Exception(Utility.TranslateMsg("Creare un App.Config ed inserire: <connectionStrings><add name=\"DefaultDB\" connectionString=\"...\"/></connectionStrings>"));
 		// Recupera il tipo del database dalla stringa di connessione da utilizzare successivo
 		DataDBType dbType = GetDataDBTypeFromCnnString(connectionString);
 		return DBCreate(dbType, connectionString);
