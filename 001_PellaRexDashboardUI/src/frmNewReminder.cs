@@ -98,6 +98,10 @@ namespace PellaRex.Dashboard.UI
             {
                 dtePosticipa.Enabled = true;
             }
+            else
+            {
+                dtePosticipa.Enabled = false;
+            }
         }
 
         private void cmdOK_Click(object sender, EventArgs e)
@@ -124,9 +128,14 @@ namespace PellaRex.Dashboard.UI
         private List<string> GetToUsers()
         {
             List<string> lista = new List<string>();
-            // Assumes an item is selected. A group item's Tag holds its user list, which is
-            // returned as is; a single user is returned upper-cased.
-            if (((Telerik.WinControls.UI.RadComboBoxItem)cboDestinatario.SelectedItem).Tag != null)
+            // A group item's Tag holds its user list, which is returned as is; a single user is
+            // returned upper-cased. With nothing selected (the sender is no listed user) the
+            // reminder goes to the sender, whom SetDefaultDest preselects when listed.
+            if (cboDestinatario.SelectedItem == null)
+            {
+                lista.Add(mReminder.From.ToUpper());
+            }
+            else if (((Telerik.WinControls.UI.RadComboBoxItem)cboDestinatario.SelectedItem).Tag != null)
             {
                 lista = (List<string>)((Telerik.WinControls.UI.RadComboBoxItem)cboDestinatario.SelectedItem).Tag;
             }

@@ -27,6 +27,19 @@ namespace DashboardUI.Tests
             }
         }
 
+        [Fact]
+        public void OKSenzaDestinatarioScriveAlMittente()
+        {
+            // LUCA è solo in un gruppo: nessun utente preselezionato
+            Reminder r = new Reminder { From = "luca" };
+            using (frmNewReminder f = new frmNewReminder(r, Utenti, new List<GroupInfo> { Vendite }))
+            {
+                f.Shown += delegate { UI.Field<RadButton>(f, "cmdOK").PerformClick(); };
+                Assert.Equal(DialogResult.OK, f.ShowDialog());
+            }
+            Assert.Equal(new[] { "LUCA" }, r.To);
+        }
+
         [Theory]
         [InlineData("ANNA", false)]
         [InlineData("Vendite", true)]
