@@ -211,6 +211,7 @@ namespace PellaRex.Dashboard.UI
                     snoozer.ShouldHandleMouseInput = true;
                     snoozer.NotifyParentOnMouseInput = true;
                     snoozer.MouseEnter += new System.EventHandler(snoozer_MouseEnter);
+                    snoozer.MouseLeave += new System.EventHandler(snoozer_MouseLeave);
                     snoozer.MouseHover += new System.EventHandler(snoozer_MouseHover);
                     snoozer.MouseUp += new MouseEventHandler(snoozer_MouseUp);
                     isCommandPresent = true;
@@ -225,6 +226,7 @@ namespace PellaRex.Dashboard.UI
                     snoozer.ShouldHandleMouseInput = true;
                     snoozer.NotifyParentOnMouseInput = true;
                     snoozer.MouseEnter += new System.EventHandler(snoozer_MouseEnter);
+                    snoozer.MouseLeave += new System.EventHandler(snoozer_MouseLeave);
                     snoozer.MouseHover += new System.EventHandler(snoozer_MouseHover);
                     snoozer.MouseUp += new MouseEventHandler(snoozer_MouseUp);
                     isCommandPresent = true;
@@ -433,7 +435,8 @@ namespace PellaRex.Dashboard.UI
             {
                 if (entity != null)
                 {
-                    lblDescrizione.Text = entity.Descrizione;
+                    // Reminders keep the sender line that CreateChild puts before the description.
+                    lblDescrizione.Text = (entity is Reminder ? "Da: " + ((Reminder)entity).From + Environment.NewLine : "") + entity.Descrizione;
                     lblMessaggio.Text = entity.TestoEntity;
                 }
                 else
@@ -441,7 +444,9 @@ namespace PellaRex.Dashboard.UI
                     lblDescrizione.Text = "Descrizione";
                     lblMessaggio.Text = "Messaggio";
                 }
-                // Bold mirrors the new-item state set by StartFlash and StopFlash.
+                // Bold mirrors the new-item state set by StartFlash and StopFlash. The label's
+                // previous font is its own (set in CreateChild or here), so it is released.
+                Font vecchioFont = lblDescrizione.Font;
                 if (isNewItem)
                 {
                     lblDescrizione.Font = new System.Drawing.Font("Arial", 11, FontStyle.Bold);
@@ -450,11 +455,13 @@ namespace PellaRex.Dashboard.UI
                 {
                     lblDescrizione.Font = new System.Drawing.Font("Arial", 11, FontStyle.Regular);
                 }
+                vecchioFont.Dispose();
             }
             catch (Exception ex)
             {
-                // Only the original message is carried over, with the method name as a prefix.
-                throw new Exception("DashPostItElement.RefreshEntity: " + ex.Message);
+                // The original message is carried over with the method name as a prefix, and the
+                // original exception as the inner one.
+                throw new Exception("DashPostItElement.RefreshEntity: " + ex.Message, ex);
             }
         }
         void dettagli_MouseLeave(object sender, EventArgs e)
@@ -521,10 +528,12 @@ namespace PellaRex.Dashboard.UI
 
         /// <summary>
         /// Removing and re-adding the label puts it at the end of Children after the font change.
-        /// The ZIndex of 2 still decides what draws on top.
+        /// The ZIndex of 2 still decides what draws on top. The label's previous font is its own,
+        /// so it is released.
         /// </summary>
         private void SetBold(bool aBold)
         {
+            Font vecchioFont = lblDescrizione.Font;
             this.Children.Remove(lblDescrizione);
             if (aBold)
             {
@@ -535,6 +544,7 @@ namespace PellaRex.Dashboard.UI
                 lblDescrizione.Font = new System.Drawing.Font("Arial", 11, FontStyle.Regular);
             }
             this.Children.Add(lblDescrizione);
+            vecchioFont.Dispose();
         }
 
     }

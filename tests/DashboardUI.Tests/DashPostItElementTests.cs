@@ -104,6 +104,22 @@ namespace DashboardUI.Tests
             }
         }
 
+        [Theory]
+        [InlineData("alarm")]
+        [InlineData("reminder")]
+        public void IconaSnoozerSegnaIlMouseSopraFinoAllUscita(string tipo)
+        {
+            DashPostItElement tile = new DashPostItElement(Entita(tipo));
+            using (Control host = Ospita(tile))
+            {
+                UI.Mouse(host, "MouseMove", MouseButtons.None, 10, 130);
+                Assert.True(tile.IsMouseOverTheSnoozer);
+                UI.Mouse(host, "MouseMove", MouseButtons.None, 100, 80);
+                Assert.False(tile.IsMouseOverTheSnoozer);
+                host.FindForm().Close();
+            }
+        }
+
         [Fact]
         public void StartFlashLampeggiaInGrassettoFinoAStopFlash()
         {
