@@ -301,9 +301,14 @@ namespace PellaRex.Dashboard.Data
 			// procedure to overwrite.
 			paramArray[1].SetValues("@RetValue",DBColumnType.IntType,0 ,true);
 
-			DB.ExecuteStoredProc("SYSGetNextCounter",paramArray);
-
-			DB.Close();
+			try
+			{
+				DB.ExecuteStoredProc("SYSGetNextCounter",paramArray);
+			}
+			finally
+			{
+				DB.Close();
+			}
 
 			// Readable after Close because GetValue reads the DbParameter bound during the call;
 			// the cast throws if the procedure leaves it DBNull.

@@ -66,7 +66,7 @@ namespace PellaRex.Dashboard.Data
 
 
 		/// <summary>
-		/// Matching is case-sensitive and the value must be followed by ';'. Example:
+		/// Matching is case-sensitive and the value runs to the next ';' or the end. Example:
 		/// "...;connection timeout=45;..." skips the 19 key characters and yields 45. Without the
 		/// key the default is 30.
 		/// </summary>
@@ -81,6 +81,7 @@ namespace PellaRex.Dashboard.Data
 			if (nIndex>=0)
 			{
 				nIndex2=mConnectionString.IndexOf(";",nIndex);
+				if (nIndex2<0) nIndex2=mConnectionString.Length;
 				// get the connection timeout info
 				mConnectionTimeout=Convert.ToInt32(mConnectionString.Substring(nIndex+19,nIndex2-nIndex-19));
 
@@ -163,9 +164,14 @@ namespace PellaRex.Dashboard.Data
             DbDataAdapter adapter = mProviderFactory.CreateDataAdapter();
             adapter.SelectCommand = cmd;
 
-            adapter.Fill(ds, srcTableName);
-
-            ImplicitClosing();
+            try
+            {
+                adapter.Fill(ds, srcTableName);
+            }
+            finally
+            {
+                ImplicitClosing();
+            }
         }
 
         /// <summary>
@@ -391,26 +397,33 @@ namespace PellaRex.Dashboard.Data
         }
 
 		/// <summary>
-		/// Loads only column metadata; no transaction is attached and no isolation level is set.
+		/// Loads only column metadata; it joins the pending transaction and sets no isolation level.
 		/// </summary>
 		public void FillSchema(DataTable dt,string sqlCommand)
 		{
             ImplicitOpening();
 
             DbCommand cmd = mCnn.CreateCommand();
+            if (mTransaction != null)
+                cmd.Transaction = mTransaction;
             cmd.CommandText = sqlCommand;
             cmd.CommandTimeout = mConnectionTimeout;
 
             DbDataAdapter adapter = mProviderFactory.CreateDataAdapter();
             adapter.SelectCommand = cmd;
 
-            adapter.FillSchema(dt, SchemaType.Mapped);
-
-            ImplicitClosing();
+            try
+            {
+                adapter.FillSchema(dt, SchemaType.Mapped);
+            }
+            finally
+            {
+                ImplicitClosing();
+            }
 		}
 
 		/// <summary>
-		/// Never attaches the current transaction and always issues the isolation SET first.
+		/// Joins the pending transaction; without one it issues the isolation SET first.
 		/// </summary>
 		public void  ExecuteReader(DataTable dt,
                                    string sqlCommand)
@@ -425,7 +438,10 @@ namespace PellaRex.Dashboard.Data
 
 
             DbCommand cmd = mCnn.CreateCommand();
-            SetReadIsolationLevel(cmd);
+            if (mTransaction != null)
+                cmd.Transaction = mTransaction;
+            else
+                SetReadIsolationLevel(cmd);
 
             try
             {
@@ -460,7 +476,10 @@ namespace PellaRex.Dashboard.Data
             sqlCommand = NormalizeSqlParam(sqlCommand, parametersValue);
 
             DbCommand cmd = mCnn.CreateCommand();
-            SetReadIsolationLevel(cmd);
+            if (mTransaction != null)
+                cmd.Transaction = mTransaction;
+            else
+                SetReadIsolationLevel(cmd);
 
             try
             {
@@ -490,7 +509,7 @@ namespace PellaRex.Dashboard.Data
 
         /// <summary>
         /// Returns the first column of the first row, null when there are no rows and DBNull when
-        /// the value is null; no transaction is attached.
+        /// the value is null; it joins the pending transaction.
         /// </summary>
         public object  ExecuteScalar(string sqlCommand)
         {
@@ -498,12 +517,20 @@ namespace PellaRex.Dashboard.Data
             ImplicitOpening();
 
             DbCommand cmd = mCnn.CreateCommand();
+            if (mTransaction != null)
+                cmd.Transaction = mTransaction;
             cmd.CommandText = sqlCommand;
             cmd.CommandTimeout = mConnectionTimeout;
 
-            object result = cmd.ExecuteScalar();
-
-            ImplicitClosing();
+            object result;
+            try
+            {
+                result = cmd.ExecuteScalar();
+            }
+            finally
+            {
+                ImplicitClosing();
+            }
             return result;
 
         }
@@ -523,6 +550,8 @@ namespace PellaRex.Dashboard.Data
             object result=null;
 
             DbCommand cmd = mCnn.CreateCommand();
+            if (mTransaction != null)
+                cmd.Transaction = mTransaction;
 
             try
             {
@@ -567,9 +596,14 @@ namespace PellaRex.Dashboard.Data
             cmd.CommandText = sqlCommand;
             cmd.CommandTimeout = mConnectionTimeout;
 
-            cmd.ExecuteNonQuery();
-
-            ImplicitClosing();
+            try
+            {
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                ImplicitClosing();
+            }
         }
 
         public void  ExecuteCommand(string sqlCommand
@@ -629,10 +663,15 @@ namespace PellaRex.Dashboard.Data
             cmd.CommandText = strProcName;
             cmd.CommandTimeout = mConnectionTimeout;
 
-            cmd.ExecuteNonQuery();
-
-
-            ImplicitClosing();
+            try
+            {
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                cmd.Parameters.Clear();
+                ImplicitClosing();
+            }
 
 
        }
@@ -798,9 +837,9 @@ namespace PellaRex.Dashboard.Data
         public DataDBParameter[] CreateParameterArray(DataDBParameter[] existingArray, DataDBParameter[] addingArray
                                                       )
         {
-            // Here existingArray must not be null, since its Length is read directly.
+            // A null existingArray gives just the adding parameters, as in the overload called here.
             DataDBParameter[] parameters = CreateParameterArray(existingArray, addingArray.Length);
-            System.Array.Copy(addingArray, 0, parameters, existingArray.Length, addingArray.Length);
+            System.Array.Copy(addingArray, 0, parameters, parameters.Length - addingArray.Length, addingArray.Length);
 
             return parameters;
         }
@@ -893,7 +932,7 @@ namespace PellaRex.Dashboard.Data
 
         /// <summary>
         /// Keys are found in a lowercased copy but values are cut from the original, so their case
-        /// is kept. Each value must be followed by ';'. Example: "Data Source=SRV1;Initial
+        /// is kept. Each value runs to the next ';' or the end. Example: "Data Source=SRV1;Initial
         /// Catalog=Sales;" gives serverName "SRV1" and databaseName "Sales". Keys not found leave
         /// the ref arguments unchanged.
         /// </summary>
@@ -910,6 +949,7 @@ namespace PellaRex.Dashboard.Data
             if (nIndex>=0)
             {
                 nIndex2=tmp.IndexOf(";",nIndex);
+                if (nIndex2<0) nIndex2=tmp.Length;
                 // get the database name
                 databaseName=mConnectionString.Substring(nIndex+9,nIndex2-nIndex-9);
             }
@@ -922,6 +962,7 @@ namespace PellaRex.Dashboard.Data
                 if (nIndex >= 0)
                 {
                     nIndex2 = tmp.IndexOf(";", nIndex);
+                    if (nIndex2 < 0) nIndex2 = tmp.Length;
                     // get the database name
                     databaseName = mConnectionString.Substring(nIndex + 16, nIndex2 - nIndex  - 16);
                 }
@@ -933,6 +974,7 @@ namespace PellaRex.Dashboard.Data
             if (nIndex>=0)
             {
                 nIndex2=tmp.IndexOf(";",nIndex);
+                if (nIndex2<0) nIndex2=tmp.Length;
                 // get the server name
                 serverName=mConnectionString.Substring(nIndex+7,nIndex2-nIndex-7);
             }
@@ -943,6 +985,7 @@ namespace PellaRex.Dashboard.Data
                 if (nIndex >= 0)
                 {
                     nIndex2 = tmp.IndexOf(";", nIndex);
+                    if (nIndex2 < 0) nIndex2 = tmp.Length;
                     // get the server name
                     serverName = mConnectionString.Substring(nIndex + 12, nIndex2 - nIndex  - 12);
                 }
@@ -954,6 +997,7 @@ namespace PellaRex.Dashboard.Data
             if (nIndex>=0)
             {
                 nIndex2=tmp.IndexOf(";",nIndex);
+                if (nIndex2<0) nIndex2=tmp.Length;
                 // get the User ID
                 userID=mConnectionString.Substring(nIndex+8,nIndex2-nIndex-8);
 
@@ -965,6 +1009,7 @@ namespace PellaRex.Dashboard.Data
             if (nIndex>=0)
             {
                 nIndex2=tmp.IndexOf(";",nIndex);
+                if (nIndex2<0) nIndex2=tmp.Length;
                 // get the Password
                 password=mConnectionString.Substring(nIndex+9,nIndex2-nIndex-9);
 

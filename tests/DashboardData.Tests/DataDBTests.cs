@@ -211,6 +211,59 @@ namespace DashboardData.Tests
             Assert.Equal(208, ((SqlException)e.InnerException).Number);
         }
 
+        [Fact]
+        public void FailedQueryClosesTheConnectionItOpened()
+        {
+            // ogni metodo che apre da sé la connessione la richiude anche se la query fallisce,
+            // così Close non la trova ancora segnata come aperta da lui
+            DataDB db = mSql.Db("Dati");
+            Action[] fallite = {
+                () => db.ExecuteDataSet(new DataSet(), "SELECT * FROM Manca", "Manca"),
+                () => db.FillSchema(new DataTable(), "SELECT * FROM Manca"),
+                () => db.ExecuteScalar("SELECT * FROM Manca"),
+                () => db.ExecuteCommand("DELETE FROM Manca"),
+                () => db.ExecuteStoredProc("spManca", db.CreateParameterArray(0)),
+            };
+            foreach (Action a in fallite)
+            {
+                Assert.ThrowsAny<Exception>(a);
+                db.Close();
+            }
+        }
+
+        [Fact]
+        public void ReadsAndScalarsJoinThePendingTransaction()
+        {
+            string t = Articoli();
+            DataTable tutti = new DataTable(), uno = new DataTable(), schema = new DataTable();
+            object conta, qta;
+            using (DataDB db = mSql.Db("Dati"))
+            {
+                db.Open();
+                db.BeginTransaction();
+                db.ExecuteCommand("INSERT INTO " + t + " (Codice, Qta) VALUES ('T01', 4)");
+                DataDBParameter[] c = Param(db, "@C", DBColumnType.StringType, "T01");
+                db.ExecuteReader(tutti, "SELECT Codice FROM " + t);
+                db.ExecuteReader(uno, "SELECT Codice FROM " + t + " WHERE Codice = @C", c);
+                db.FillSchema(schema, "SELECT * FROM " + t);
+                conta = db.ExecuteScalar("SELECT COUNT(*) FROM " + t);
+                qta = db.ExecuteScalar("SELECT Qta FROM " + t + " WHERE Codice = @C", c);
+                db.RollbackTransaction();
+            }
+            Assert.Equal(new object[] { 3, 1, "Codice", 3, 4 }, new object[] { tutti.Rows.Count, uno.Rows.Count, schema.PrimaryKey[0].ColumnName, conta, qta });
+        }
+
+        [Fact]
+        public void ConnectionStringWhoseLastValueHasNoSemicolon()
+        {
+            DataDB db = DataDBFactory.DBCreate(DataDBType.SqlServer, mSql.Cnn("Dati") + "connection timeout=5");
+            Assert.Equal(1, db.ExecuteScalar("SELECT 1"));
+            string server = null, database = null, user = null, password = null;
+            DataDBFactory.DBCreate(DataDBType.SqlServer, "server=" + mSql.Server + ";database=Dati;user id=sa;password=segreto")
+                .SplitConnectionInfo(ref server, ref database, ref user, ref password);
+            Assert.Equal(new[] { mSql.Server, "Dati", "sa", "segreto" }, new[] { server, database, user, password });
+        }
+
         [Theory]
         [InlineData("Dash", true, "")]
         [InlineData("Vuoto", false, "Impossibile connettersi a questa ditta.\nADO Error: Invalid object name 'DSHEntita'.")]
@@ -239,6 +292,12 @@ namespace DashboardData.Tests
                     DataConfig.GetDataTable("SELECT Id, Testo FROM Note").Rows[0]["Testo"],
                     DataConfig.ExecuteScalar("SELECT COUNT(*) FROM Note WHERE Id = @Id", p), database, password };
             }
+
+            // un database senza SYSGetNextCounter: il contatore fallisce, poi una query sulla stessa stringa
+            public object[] CounterFailsThenScalar()
+            {
+                return new object[] { Record.Exception(() => DataConfig.GetNextCounter("Note")) is SqlException, DataConfig.ExecuteScalar("SELECT 1") };
+            }
         }
 
         [Fact]
@@ -246,14 +305,26 @@ namespace DashboardData.Tests
         {
             string cnn = DBUtility.EncryptConnectionString(mSql.Cnn("Dash"));
             Assert.DoesNotContain("segreto", cnn);
+            Assert.Equal(new object[] { 2, 1, "prima", 1, "Dash", "segreto" }, InDomain(cnn, d => d.Run()));
+        }
+
+        [Fact]
+        public void FailedCounterGivesItsConnectionBack()
+        {
+            // una sola connessione nel pool: se GetNextCounter non la chiudesse, la query dopo aspetterebbe invano
+            string cnn = DBUtility.EncryptConnectionString(mSql.Cnn("Vuoto") + "Max Pool Size=1;connection timeout=1;");
+            Assert.Equal(new object[] { true, 1 }, InDomain(cnn, d => d.CounterFailsThenScalar()));
+        }
+
+        static object[] InDomain(string cnn, Func<ConfigDriver, object[]> run)
+        {
             string config = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".config");
             File.WriteAllText(config, "<configuration><connectionStrings><add name=\"AppConfig\" connectionString=\"" + cnn + "\"/></connectionStrings></configuration>");
             AppDomainSetup setup = new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(typeof(ConfigDriver).Assembly.Location), ConfigurationFile = config };
             AppDomain domain = AppDomain.CreateDomain("DataConfig" + Guid.NewGuid(), null, setup);
             try
             {
-                ConfigDriver driver = (ConfigDriver)domain.CreateInstanceAndUnwrap(typeof(ConfigDriver).Assembly.FullName, typeof(ConfigDriver).FullName);
-                Assert.Equal(new object[] { 2, 1, "prima", 1, "Dash", "segreto" }, driver.Run());
+                return run((ConfigDriver)domain.CreateInstanceAndUnwrap(typeof(ConfigDriver).Assembly.FullName, typeof(ConfigDriver).FullName));
             }
             finally
             {
