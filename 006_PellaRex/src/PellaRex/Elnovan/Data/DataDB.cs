@@ -113,9 +113,14 @@ namespace PellaRex.Elnovan.Data
 
             DbDataAdapter da = mProviderFactory.CreateDataAdapter();
             da.SelectCommand = cmd;
-            da.Fill(ds, srcTableName);
-
-            ImplicitClosing();
+            try
+            {
+                da.Fill(ds, srcTableName);
+            }
+            finally
+            {
+                ImplicitClosing();
+            }
 
         }
 
@@ -355,16 +360,25 @@ namespace PellaRex.Elnovan.Data
             ImplicitOpening();
             //Create data command
             DbCommand cmd = mCnn.CreateCommand();
+            if (mTransaction != null)
+            {
+                cmd.Transaction = mTransaction;
+            }
             cmd.CommandText = sqlCommand;
 
             DbDataAdapter da = mProviderFactory.CreateDataAdapter();
             da.SelectCommand = cmd;
             // Loads only the column layout, keys and constraints, with no rows. Mapped applies the
             // adapter's table and column mappings.
-            da.FillSchema(dt, SchemaType.Mapped);
-
-            //implicit close if is opened implicity
-            ImplicitClosing();
+            try
+            {
+                da.FillSchema(dt, SchemaType.Mapped);
+            }
+            finally
+            {
+                //implicit close if is opened implicity
+                ImplicitClosing();
+            }
         }
 
         public void ExecuteReader(DataTable dt, string sqlCommand)
@@ -374,7 +388,14 @@ namespace PellaRex.Elnovan.Data
 
             //Create data command
             DbCommand cmd = mCnn.CreateCommand();
-            SetReadIsolationLevel(cmd);
+            if (mTransaction != null)
+            {
+                cmd.Transaction = mTransaction;
+            }
+            else
+            {
+                SetReadIsolationLevel(cmd);
+            }
             try
             {
                 cmd.CommandText = sqlCommand;
@@ -408,7 +429,14 @@ namespace PellaRex.Elnovan.Data
 
             //Create data command
             DbCommand cmd = mCnn.CreateCommand();
-            SetReadIsolationLevel(cmd);
+            if (mTransaction != null)
+            {
+                cmd.Transaction = mTransaction;
+            }
+            else
+            {
+                SetReadIsolationLevel(cmd);
+            }
             try
             {
                 foreach (DataDBParameter param in parametersValue)
@@ -460,10 +488,15 @@ namespace PellaRex.Elnovan.Data
             }
             cmd.CommandText = sqlCommand;
 
-            result = cmd.ExecuteScalar();
-
-            //implicit close if is opened implicity
-            ImplicitClosing();
+            try
+            {
+                result = cmd.ExecuteScalar();
+            }
+            finally
+            {
+                //implicit close if is opened implicity
+                ImplicitClosing();
+            }
 
             return result;
 
@@ -479,6 +512,10 @@ namespace PellaRex.Elnovan.Data
 
             //Create data command
             DbCommand cmd = mCnn.CreateCommand();
+            if (mTransaction != null)
+            {
+                cmd.Transaction = mTransaction;
+            }
             try
             {
                 foreach (DataDBParameter param in parametersValue)
@@ -526,10 +563,15 @@ namespace PellaRex.Elnovan.Data
             }
             cmd.CommandText = sqlCommand;
 
-            cmd.ExecuteNonQuery();
-
-            //implicit close if is opened implicity
-            ImplicitClosing();
+            try
+            {
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                //implicit close if is opened implicity
+                ImplicitClosing();
+            }
 
         }
 
@@ -591,10 +633,16 @@ namespace PellaRex.Elnovan.Data
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = strProcName;
 
-            cmd.ExecuteNonQuery();
-
-            //implicit close if is opened implicity
-            ImplicitClosing();
+            try
+            {
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                cmd.Parameters.Clear();
+                //implicit close if is opened implicity
+                ImplicitClosing();
+            }
         }
 
         public void ExecuteStoredProc(DataSet ds, string strProcName, params DataDBParameter[] parametersValue)
@@ -698,7 +746,7 @@ namespace PellaRex.Elnovan.Data
             // Creating new array
             DataDBParameter[] paramArray = CreateParameterArray(existingArray, addingArray.Length);
             // Copying additional parameters in the array
-            Array.Copy(addingArray, 0, paramArray, existingArray.Length, addingArray.Length);
+            Array.Copy(addingArray, 0, paramArray, paramArray.Length - addingArray.Length, addingArray.Length);
 
             return paramArray;
 
@@ -997,7 +1045,7 @@ namespace PellaRex.Elnovan.Data
                 if (ex.Number == 2714)
                 {
                     //Gestione concorrenza per tabelle temporanea
-                    return this.CreateTempTable(customTable);
+                    return this.CreateCustomTempTable(customTable);
                 }
                 else
                 {
