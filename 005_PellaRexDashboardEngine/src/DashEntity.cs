@@ -198,8 +198,8 @@ namespace PellaRex.Dashboard.Engine
         public string QueryDettaglio
         {
             get { return mQueryDettaglio; }
-            // Assigning the text rebinds @Today to the current DataApp. Set DataApp first;
-            // changing it later has no effect until the query is assigned again.
+            // Assigning the text binds @Today to the current DataApp; ExecuteQuery binds it again
+            // to the date it is given.
             set
             {
                 mQueryDettaglio = value;
@@ -210,8 +210,7 @@ namespace PellaRex.Dashboard.Engine
         public string QuerySintesi
         {
             get { return mQuerySintesi; }
-            // Same rule as QueryDettaglio: DataApp must already hold the wanted date when this is
-            // assigned.
+            // Same rule as QueryDettaglio.
             set
             {
                 mQuerySintesi = value;
@@ -487,7 +486,8 @@ namespace PellaRex.Dashboard.Engine
         }
 
         /// <summary>
-        /// Fills the summary table when aSintesi is true, otherwise the detail table. Returns false
+        /// Fills the summary table when aSintesi is true, otherwise the detail table, with @Today
+        /// bound to aDataApp, which also becomes DataApp. Returns false
         /// when the database call throws and true otherwise. Only a summary failure sets
         /// QuerySintesiNotOK and QuerySintesiError, and a success does not clear them.
         /// </summary>
@@ -496,6 +496,9 @@ namespace PellaRex.Dashboard.Engine
             DataDB lDB = DataDBFactory.DBCreate(DataDBType.SqlServer, StaticUtility.ConnectionString);
             try
             {
+                // @Today takes the date of this run.
+                mDataApp = aDataApp;
+                ManageDataApp(aSintesi);
                 if (!aSintesi)
                 {
                     // The table is cleared before running, so after a failure it holds none of the

@@ -256,8 +256,10 @@ namespace PellaRex.Dashboard.Engine
 
             if (this.ReadLastSessionItems(ref error))
             {
-                this.ReadRemindersFromDB(true, ref error);
-                this.mDataUltimoRemindersPolling = DateTime.Now;
+                if (this.ReadRemindersFromDB(true, ref error))
+                    this.mDataUltimoRemindersPolling = DateTime.Now;
+                else
+                    ret = false;
             }
             else
             {
@@ -277,16 +279,16 @@ namespace PellaRex.Dashboard.Engine
 
             try
             {
-                // At startup every due reminder is read, snoozed or not, and IsNew comes from the
-                // stored ReminderNew flag. Later polls read only unseen, non-snoozed ones, so each
-                // of those is new.
+                // At startup every due reminder is read, and every snoozed one even if its snooze
+                // is still running, and IsNew comes from the stored ReminderNew flag. Later polls
+                // read only unseen, non-snoozed ones, so each of those is new.
                 if (aStartUp)
                 {
                     DataDBParameter[] parms = db.CreateParameterArray(2);
                     parms[0].SetValues("@Utente", DBColumnType.StringType, this.mUtente);
                     parms[1].SetValues("@Now", DBColumnType.DateType, DateTime.Now);
                     query = "SELECT * FROM DSHEntita " +
-                            "WHERE Utente = @Utente AND TipoEntita = 2 AND DataProssimaEsecuzione <= @Now";
+                            "WHERE Utente = @Utente AND TipoEntita = 2 AND (Snoozed <> 0 OR DataProssimaEsecuzione <= @Now)";
                     db.ExecuteDataTable(dt, query, parms);
                 }
                 else
@@ -620,8 +622,10 @@ namespace PellaRex.Dashboard.Engine
                                                 // Wednesday (3) with GiornoSettimana Monday (1),
                                                 // days is 2 and 7 - 2 = 5 days ahead gives the next
                                                 // Monday. Running on the target day itself gives
-                                                // days 0, so the next date is one week later.
-                                                int days = (int)DateTime.Now.DayOfWeek - (int)entity.GiornoSettimana;
+                                                // days 0, so the next date is one week later. A later
+                                                // target day is taken modulo 7: on a Monday with
+                                                // Wednesday, days is 5, so 2 days ahead.
+                                                int days = ((int)DateTime.Now.DayOfWeek - (int)entity.GiornoSettimana + 7) % 7;
                                                 DateTime newDate = DateTime.Now.AddDays(7 - days);
                                                 newDate = new DateTime(newDate.Year, newDate.Month, newDate.Day, 0, 0, 0);
                                                 entity.DataProssimaEsecuzione = newDate;
@@ -641,12 +645,14 @@ namespace PellaRex.Dashboard.Engine
                                             if (ultimaEjecDate != today ||
                                                 entity.DataProssimaEsecuzione == new DateTime(1900, 1, 1)) // prima esecuzione
                                             {
-                                                // The month is advanced first and the day clamped
-                                                // second, so a day that doesn't exist in the next
+                                                // The month is advanced first, unless the day is
+                                                // still to come this month, and the day clamped
+                                                // second, so a day that doesn't exist in the
                                                 // month falls to its last day. For example,
-                                                // GiornoSettMese 31 run on 15 January gives 28
+                                                // GiornoSettMese 31 run on 15 January gives 31
+                                                // January, and run on 31 January gives 28
                                                 // February in a non-leap year, at midnight.
-                                                DateTime newDate = DateTime.Now.AddMonths(1);
+                                                DateTime newDate = (DateTime.Now.Day < entity.GiornoSettMese && DateTime.Now.Day < DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month)) ? DateTime.Now : DateTime.Now.AddMonths(1);
                                                 int day;
                                                 if (entity.GiornoSettMese > DateTime.DaysInMonth(newDate.Year, newDate.Month))
                                                 {

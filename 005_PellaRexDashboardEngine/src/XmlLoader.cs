@@ -491,7 +491,7 @@ namespace PellaRex.Dashboard.Engine
         /// <returns>booleano (lettura avvenuta?)</returns>
         bool ReadConfig()
         {
-            XmlTextReader reader;
+            XmlTextReader reader = null;
             DBGestInfo gest;
             List<string> u;
             string n, a;
@@ -654,6 +654,11 @@ namespace PellaRex.Dashboard.Engine
 
                 throw new Exception("XmlLoader.ReadConfig: " + ex.Message);
             }
+            finally
+            {
+                // Closing the reader closes the file too, on every path.
+                if (reader != null) reader.Close();
+            }
         }
 
         /// <summary>
@@ -665,7 +670,7 @@ namespace PellaRex.Dashboard.Engine
         /// <returns>lista di entità caricate</returns>
         public List<DashEntity> GetEntities(string aUtente, ref bool aVersioneOk, ref bool aUtenteOk)
         {
-            XmlTextReader reader;
+            XmlTextReader reader = null;
             List<DashEntity> l = new List<DashEntity>();
             try
             {
@@ -707,6 +712,10 @@ namespace PellaRex.Dashboard.Engine
             catch (Exception ex)
             {
                 throw new Exception("XmlLoader.GetEntities: " + ex.Message);
+            }
+            finally
+            {
+                if (reader != null) reader.Close();
             }
         }
 

@@ -73,6 +73,16 @@ namespace Dashboard.Tests
         }
 
         [Fact]
+        public void ConfigFileIsClosedOnceRead()
+        {
+            string config = Write(string.Format(CONFIG, "5.4.00"));
+            bool ok = false;
+            new XmlLoader(config, "", ref ok);
+            // un file ancora aperto dal loader non si apre in modo esclusivo
+            using (new FileStream(config, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
+        }
+
+        [Fact]
         public void WrongConfigVersionLeavesUserAndListsEmpty()
         {
             XmlLoader x = Load("5.3.00", out bool ok);

@@ -162,6 +162,38 @@ namespace DashboardData.Tests
         }
 
         [Fact]
+        public void PollingBindsTodayToTheEngineDate()
+        {
+            // un ordine fra cinque anni: lo conta solo la data dell'applicazione spostata a fra sei anni
+            DataDB db = mSql.Db("Dash");
+            DataDBParameter[] p = db.CreateParameterArray(1);
+            p[0].SetValues("@Data", DBColumnType.DateType, DateTime.Today.AddYears(5));
+            db.ExecuteCommand("INSERT INTO Ordini (Numero, Data) VALUES (30, @Data)", p);
+            DataTable tutti = new DataTable();
+            db.ExecuteDataTable(tutti, "SELECT COUNT(*) AS N FROM Ordini");
+            ExecutionEngine engine = Start("gino");
+            engine.DataApp = DateTime.Today.AddYears(6);
+            engine.PollingProc();
+            Assert.Equal("Ordini: " + tutti.Rows[0]["N"], Entity(engine, 1).TestoEntity);
+        }
+
+        [Theory]
+        [InlineData(TipoSchedulazione.GiornoSett, "ivo")]
+        [InlineData(TipoSchedulazione.GiornoMese, "ugo")]
+        public void WeeklyAndMonthlySchedulesNextRunOnTheComingTargetDay(TipoSchedulazione sched, string utente)
+        {
+            ExecutionEngine engine = Start(utente);
+            DashEntity ordini = Entity(engine, 1);
+            // il giorno di domani (della settimana 1..7 da lunedì a domenica, o del mese): prima del
+            // giro la data prossima è quella del 1900
+            int domani = sched == TipoSchedulazione.GiornoSett ? (int)DateTime.Today.AddDays(1).DayOfWeek : DateTime.Today.AddDays(1).Day;
+            ordini.TipoSched = sched;
+            ordini.GiornoSettMese = (ushort)(domani == 0 ? 7 : domani);
+            engine.PollingProc();
+            Assert.Equal(DateTime.Today.AddDays(1), ordini.DataProssimaEsecuzione);
+        }
+
+        [Fact]
         public void ReminderToAGroupReachesEachRecipientWhenDue()
         {
             ExecutionEngine luca = Start("luca");
@@ -189,6 +221,25 @@ namespace DashboardData.Tests
             Assert.Single(luca.Reminders);
             Assert.Single(Rows("carlo").Rows);
             Assert.Equal(2, Rows("luca").Rows.Count);
+        }
+
+        [Fact]
+        public void ReminderSnoozedInAnEarlierSessionIsReadBackHidden()
+        {
+            ExecutionEngine prima = Start("franca");
+            Reminder r = prima.NewReminder("franca");
+            r.Descrizione = "Richiamare";
+            r.To = new List<string> { "franca" };
+            string error = "";
+            Assert.True(prima.AddNewReminder(r, ref error), error);
+            Assert.True(prima.PollingRemindersProc(ref error), error);
+            Reminder letto = prima.Reminders.Single();
+            letto.SnoozeInterval = 600;
+            prima.SnoozeAlarm(letto);
+
+            Reminder dopo = Start("franca").Reminders.Single();
+            Assert.Equal(new object[] { letto.IdTask, "Richiamare", true, false }, new object[] { dopo.IdTask, dopo.Descrizione, dopo.Snoozed, dopo.IsVisible });
+            Assert.InRange(dopo.SnoozeInterval, 590, 600);
         }
 
         [Fact]
