@@ -701,7 +701,6 @@ namespace PellaRex.Dashboard.Engine
                     reader.ReadToDescendant("DASHENTITIES");
                     while (reader.Read())
                         ReadEntity(reader, l);
-                    reader.Close();
                 }
                 else
                 {
